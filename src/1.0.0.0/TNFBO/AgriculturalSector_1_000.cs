@@ -1,0 +1,136 @@
+using Newtonsoft.Json;
+using System;
+using System.ComponentModel;
+using System.Xml.Serialization;
+namespace Elsalia.Xml.Converter
+{
+    public class AgriculturalSector_1_000 : BaseMessageContentClass
+    {
+
+        private string companyIdField;
+
+        private string branchIdField;
+
+        private string companyInternalIdField;
+
+        private string codeField;
+
+        private string internalIdField;
+
+        private string descriptionField;
+
+        private string shortDescriptionField;
+
+        private string farmCodeField;
+
+        private string farmInternalIdField;
+
+        public string CompanyId
+        {
+            get
+            {
+                return this.companyIdField;
+            }
+            set
+            {
+                this.companyIdField = value;
+            }
+        }
+
+        public string BranchId
+        {
+            get
+            {
+                return this.branchIdField;
+            }
+            set
+            {
+                this.branchIdField = value;
+            }
+        }
+
+        public string CompanyInternalId
+        {
+            get
+            {
+                return this.companyInternalIdField;
+            }
+            set
+            {
+                this.companyInternalIdField = value;
+            }
+        }
+
+        public string Code
+        {
+            get
+            {
+                return this.codeField;
+            }
+            set
+            {
+                this.codeField = value;
+            }
+        }
+
+        public string InternalId
+        {
+            get
+            {
+                return this.internalIdField;
+            }
+            set
+            {
+                this.internalIdField = value;
+            }
+        }
+
+        public string Description
+        {
+            get
+            {
+                return this.descriptionField;
+            }
+            set
+            {
+                this.descriptionField = value;
+            }
+        }
+
+        public string ShortDescription
+        {
+            get
+            {
+                return this.shortDescriptionField;
+            }
+            set
+            {
+                this.shortDescriptionField = value;
+            }
+        }
+
+        public string FarmCode
+        {
+            get
+            {
+                return this.farmCodeField;
+            }
+            set
+            {
+                this.farmCodeField = value;
+            }
+        }
+
+        public string FarmInternalId
+        {
+            get
+            {
+                return this.farmInternalIdField;
+            }
+            set
+            {
+                this.farmInternalIdField = value;
+            }
+        }
+    }
+}

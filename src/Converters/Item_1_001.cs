@@ -1,0 +1,873 @@
+using System;
+using System.Xml.Serialization;
+using Newtonsoft.Json;
+
+namespace Elsalia.Xml.Converter
+{
+    public class Item_1_001 : BaseMessageContentClass
+    {
+
+        private string companyIDField;
+
+        private string branchIDField;
+
+        private string codeField;
+
+        private string nameField;
+
+        private string shortNameField;
+
+        private bool activeField;
+
+        private bool activeFieldSpecified;
+
+        private string stockGroupCodeField;
+
+        private string stockGroupDescriptionField;
+
+        private string unitOfMeasureCodeField;
+
+        private string obtainingTypeField;
+
+        private string comercialFamilyCodeField;
+
+        private string comercialFamilyDescriptionField;
+
+        private System.DateTime deployDateField;
+
+        private bool deployDateFieldSpecified;
+
+        private System.DateTime releaseDateField;
+
+        private bool releaseDateFieldSpecified;
+
+        private string standardWarehouseCodeField;
+
+        private string standardWarehouseDescriptionField;
+
+        private decimal multipleLotField;
+
+        private bool multipleLotFieldSpecified;
+
+        private decimal economicLotField;
+
+        private bool economicLotFieldSpecified;
+
+        private decimal minimumLotField;
+
+        private bool minimumLotFieldSpecified;
+
+        private bool qualityControlField;
+
+        private bool qualityControlFieldSpecified;
+
+        private string controlTypeField;
+
+        private bool controlTypeFieldSpecified;
+
+        private string stockControlTypeField;
+
+        private bool stockControlTypeFieldSpecified;
+
+        private bool fractionalQuantityField;
+
+        private bool fractionalQuantityFieldSpecified;
+
+        private decimal netWeightField;
+
+        private bool netWeightFieldSpecified;
+
+        private decimal grossWeightField;
+
+        private bool grossWeightFieldSpecified;
+
+        private string familyCodeField;
+
+        private string familyDescriptionField;
+
+        private string formulaTypeField;
+
+        private bool formulaTypeFieldSpecified;
+
+        private decimal perMillionField;
+
+        private bool perMillionFieldSpecified;
+
+        private bool isScrapStockControlField;
+
+        private bool isScrapStockControlFieldSpecified;
+
+        private bool isScrapFiscalPriceField;
+
+        private bool isScrapFiscalPriceFieldSpecified;
+
+        private string scrapItemCodeField;
+
+        private decimal scrapItemQuantityField;
+
+        private bool scrapItemQuantityFieldSpecified;
+
+        private string originField;
+
+        private bool originFieldSpecified;
+
+        private FiscalInformationType fiscalInformationField;
+
+        private CustomerItemInformationType[] listOfCustomerItemInformationField;
+
+        private string costCenterCodeField;
+
+
+        public string CompanyID
+        {
+            get
+            {
+                return this.companyIDField;
+            }
+            set
+            {
+                this.companyIDField = value;
+            }
+        }
+
+
+        public string BranchID
+        {
+            get
+            {
+                return this.branchIDField;
+            }
+            set
+            {
+                this.branchIDField = value;
+            }
+        }
+
+
+        public string Code
+        {
+            get
+            {
+                return this.codeField;
+            }
+            set
+            {
+                this.codeField = value;
+            }
+        }
+
+
+        public string Name
+        {
+            get
+            {
+                return this.nameField;
+            }
+            set
+            {
+                this.nameField = value;
+            }
+        }
+
+
+        public string ShortName
+        {
+            get
+            {
+                return this.shortNameField;
+            }
+            set
+            {
+                this.shortNameField = value;
+            }
+        }
+
+
+        public bool Active
+        {
+            get
+            {
+                return this.activeField;
+            }
+            set
+            {
+                this.activeField = value;
+            }
+        }
+
+
+        [System.Xml.Serialization.XmlIgnore()]
+        [Newtonsoft.Json.JsonIgnore()]
+        public bool ActiveSpecified
+        {
+            get
+            {
+                return this.activeFieldSpecified;
+            }
+            set
+            {
+                this.activeFieldSpecified = value;
+            }
+        }
+
+
+        public string StockGroupCode
+        {
+            get
+            {
+                return this.stockGroupCodeField;
+            }
+            set
+            {
+                this.stockGroupCodeField = value;
+            }
+        }
+
+
+        public string StockGroupDescription
+        {
+            get
+            {
+                return this.stockGroupDescriptionField;
+            }
+            set
+            {
+                this.stockGroupDescriptionField = value;
+            }
+        }
+
+
+        public string UnitOfMeasureCode
+        {
+            get
+            {
+                return this.unitOfMeasureCodeField;
+            }
+            set
+            {
+                this.unitOfMeasureCodeField = value;
+            }
+        }
+
+
+        public string ObtainingType
+        {
+            get
+            {
+                return this.obtainingTypeField;
+            }
+            set
+            {
+                this.obtainingTypeField = value;
+            }
+        }
+
+
+
+        public string ComercialFamilyCode
+        {
+            get
+            {
+                return this.comercialFamilyCodeField;
+            }
+            set
+            {
+                this.comercialFamilyCodeField = value;
+            }
+        }
+
+
+        public string ComercialFamilyDescription
+        {
+            get
+            {
+                return this.comercialFamilyDescriptionField;
+            }
+            set
+            {
+                this.comercialFamilyDescriptionField = value;
+            }
+        }
+
+
+        public System.DateTime DeployDate
+        {
+            get
+            {
+                return this.deployDateField;
+            }
+            set
+            {
+                this.deployDateField = value;
+            }
+        }
+
+
+        [System.Xml.Serialization.XmlIgnore()]
+        [Newtonsoft.Json.JsonIgnore()]
+        public bool DeployDateSpecified
+        {
+            get
+            {
+                return this.deployDateFieldSpecified;
+            }
+            set
+            {
+                this.deployDateFieldSpecified = value;
+            }
+        }
+
+
+        public System.DateTime ReleaseDate
+        {
+            get
+            {
+                return this.releaseDateField;
+            }
+            set
+            {
+                this.releaseDateField = value;
+            }
+        }
+
+
+        [System.Xml.Serialization.XmlIgnore()]
+        [Newtonsoft.Json.JsonIgnore()]
+        public bool ReleaseDateSpecified
+        {
+            get
+            {
+                return this.releaseDateFieldSpecified;
+            }
+            set
+            {
+                this.releaseDateFieldSpecified = value;
+            }
+        }
+
+
+        public string StandardWarehouseCode
+        {
+            get
+            {
+                return this.standardWarehouseCodeField;
+            }
+            set
+            {
+                this.standardWarehouseCodeField = value;
+            }
+        }
+
+
+        public string StandardWarehouseDescription
+        {
+            get
+            {
+                return this.standardWarehouseDescriptionField;
+            }
+            set
+            {
+                this.standardWarehouseDescriptionField = value;
+            }
+        }
+
+
+        public decimal MultipleLot
+        {
+            get
+            {
+                return this.multipleLotField;
+            }
+            set
+            {
+                this.multipleLotField = value;
+            }
+        }
+
+
+        [System.Xml.Serialization.XmlIgnore()]
+        [Newtonsoft.Json.JsonIgnore()]
+        public bool MultipleLotSpecified
+        {
+            get
+            {
+                return this.multipleLotFieldSpecified;
+            }
+            set
+            {
+                this.multipleLotFieldSpecified = value;
+            }
+        }
+
+
+        public decimal EconomicLot
+        {
+            get
+            {
+                return this.economicLotField;
+            }
+            set
+            {
+                this.economicLotField = value;
+            }
+        }
+
+
+        [System.Xml.Serialization.XmlIgnore()]
+        [Newtonsoft.Json.JsonIgnore()]
+        public bool EconomicLotSpecified
+        {
+            get
+            {
+                return this.economicLotFieldSpecified;
+            }
+            set
+            {
+                this.economicLotFieldSpecified = value;
+            }
+        }
+
+
+        public decimal MinimumLot
+        {
+            get
+            {
+                return this.minimumLotField;
+            }
+            set
+            {
+                this.minimumLotField = value;
+            }
+        }
+
+
+        [System.Xml.Serialization.XmlIgnore()]
+        [Newtonsoft.Json.JsonIgnore()]
+        public bool MinimumLotSpecified
+        {
+            get
+            {
+                return this.minimumLotFieldSpecified;
+            }
+            set
+            {
+                this.minimumLotFieldSpecified = value;
+            }
+        }
+
+
+        public bool QualityControl
+        {
+            get
+            {
+                return this.qualityControlField;
+            }
+            set
+            {
+                this.qualityControlField = value;
+            }
+        }
+
+
+        [System.Xml.Serialization.XmlIgnore()]
+        [Newtonsoft.Json.JsonIgnore()]
+        public bool QualityControlSpecified
+        {
+            get
+            {
+                return this.qualityControlFieldSpecified;
+            }
+            set
+            {
+                this.qualityControlFieldSpecified = value;
+            }
+        }
+
+
+        public string ControlType
+        {
+            get
+            {
+                return this.controlTypeField;
+            }
+            set
+            {
+                this.controlTypeField = value;
+            }
+        }
+
+
+        [System.Xml.Serialization.XmlIgnore()]
+        [Newtonsoft.Json.JsonIgnore()]
+        public bool ControlTypeSpecified
+        {
+            get
+            {
+                return this.controlTypeFieldSpecified;
+            }
+            set
+            {
+                this.controlTypeFieldSpecified = value;
+            }
+        }
+
+
+        public string StockControlType
+        {
+            get
+            {
+                return this.stockControlTypeField;
+            }
+            set
+            {
+                this.stockControlTypeField = value;
+            }
+        }
+
+
+        [System.Xml.Serialization.XmlIgnore()]
+        [Newtonsoft.Json.JsonIgnore()]
+        public bool StockControlTypeSpecified
+        {
+            get
+            {
+                return this.stockControlTypeFieldSpecified;
+            }
+            set
+            {
+                this.stockControlTypeFieldSpecified = value;
+            }
+        }
+
+
+        public bool FractionalQuantity
+        {
+            get
+            {
+                return this.fractionalQuantityField;
+            }
+            set
+            {
+                this.fractionalQuantityField = value;
+            }
+        }
+
+
+        [System.Xml.Serialization.XmlIgnore()]
+        [Newtonsoft.Json.JsonIgnore()]
+        public bool FractionalQuantitySpecified
+        {
+            get
+            {
+                return this.fractionalQuantityFieldSpecified;
+            }
+            set
+            {
+                this.fractionalQuantityFieldSpecified = value;
+            }
+        }
+
+
+        public decimal NetWeight
+        {
+            get
+            {
+                return this.netWeightField;
+            }
+            set
+            {
+                this.netWeightField = value;
+            }
+        }
+
+
+        [System.Xml.Serialization.XmlIgnore()]
+        [Newtonsoft.Json.JsonIgnore()]
+        public bool NetWeightSpecified
+        {
+            get
+            {
+                return this.netWeightFieldSpecified;
+            }
+            set
+            {
+                this.netWeightFieldSpecified = value;
+            }
+        }
+
+
+        public decimal GrossWeight
+        {
+            get
+            {
+                return this.grossWeightField;
+            }
+            set
+            {
+                this.grossWeightField = value;
+            }
+        }
+
+
+        [System.Xml.Serialization.XmlIgnore()]
+        [Newtonsoft.Json.JsonIgnore()]
+        public bool GrossWeightSpecified
+        {
+            get
+            {
+                return this.grossWeightFieldSpecified;
+            }
+            set
+            {
+                this.grossWeightFieldSpecified = value;
+            }
+        }
+
+
+        public string FamilyCode
+        {
+            get
+            {
+                return this.familyCodeField;
+            }
+            set
+            {
+                this.familyCodeField = value;
+            }
+        }
+
+
+        public string FamilyDescription
+        {
+            get
+            {
+                return this.familyDescriptionField;
+            }
+            set
+            {
+                this.familyDescriptionField = value;
+            }
+        }
+
+
+        public string FormulaType
+        {
+            get
+            {
+                return this.formulaTypeField;
+            }
+            set
+            {
+                this.formulaTypeField = value;
+            }
+        }
+
+
+        [System.Xml.Serialization.XmlIgnore()]
+        [Newtonsoft.Json.JsonIgnore()]
+        public bool FormulaTypeSpecified
+        {
+            get
+            {
+                return this.formulaTypeFieldSpecified;
+            }
+            set
+            {
+                this.formulaTypeFieldSpecified = value;
+            }
+        }
+
+
+        public decimal PerMillion
+        {
+            get
+            {
+                return this.perMillionField;
+            }
+            set
+            {
+                this.perMillionField = value;
+            }
+        }
+
+
+        [System.Xml.Serialization.XmlIgnore()]
+        [Newtonsoft.Json.JsonIgnore()]
+        public bool PerMillionSpecified
+        {
+            get
+            {
+                return this.perMillionFieldSpecified;
+            }
+            set
+            {
+                this.perMillionFieldSpecified = value;
+            }
+        }
+
+
+        public bool IsScrapStockControl
+        {
+            get
+            {
+                return this.isScrapStockControlField;
+            }
+            set
+            {
+                this.isScrapStockControlField = value;
+            }
+        }
+
+
+        [System.Xml.Serialization.XmlIgnore()]
+        [Newtonsoft.Json.JsonIgnore()]
+        public bool IsScrapStockControlSpecified
+        {
+            get
+            {
+                return this.isScrapStockControlFieldSpecified;
+            }
+            set
+            {
+                this.isScrapStockControlFieldSpecified = value;
+            }
+        }
+
+
+        public bool IsScrapFiscalPrice
+        {
+            get
+            {
+                return this.isScrapFiscalPriceField;
+            }
+            set
+            {
+                this.isScrapFiscalPriceField = value;
+            }
+        }
+
+
+        [System.Xml.Serialization.XmlIgnore()]
+        [Newtonsoft.Json.JsonIgnore()]
+        public bool IsScrapFiscalPriceSpecified
+        {
+            get
+            {
+                return this.isScrapFiscalPriceFieldSpecified;
+            }
+            set
+            {
+                this.isScrapFiscalPriceFieldSpecified = value;
+            }
+        }
+
+
+        public string ScrapItemCode
+        {
+            get
+            {
+                return this.scrapItemCodeField;
+            }
+            set
+            {
+                this.scrapItemCodeField = value;
+            }
+        }
+
+
+        public decimal ScrapItemQuantity
+        {
+            get
+            {
+                return this.scrapItemQuantityField;
+            }
+            set
+            {
+                this.scrapItemQuantityField = value;
+            }
+        }
+
+
+        [System.Xml.Serialization.XmlIgnore()]
+        [Newtonsoft.Json.JsonIgnore()]
+        public bool ScrapItemQuantitySpecified
+        {
+            get
+            {
+                return this.scrapItemQuantityFieldSpecified;
+            }
+            set
+            {
+                this.scrapItemQuantityFieldSpecified = value;
+            }
+        }
+
+
+        public string Origin
+        {
+            get
+            {
+                return this.originField;
+            }
+            set
+            {
+                this.originField = value;
+            }
+        }
+
+
+        [System.Xml.Serialization.XmlIgnore()]
+        [Newtonsoft.Json.JsonIgnore()]
+        public bool OriginSpecified
+        {
+            get
+            {
+                return this.originFieldSpecified;
+            }
+            set
+            {
+                this.originFieldSpecified = value;
+            }
+        }
+
+
+        public FiscalInformationType FiscalInformation
+        {
+            get
+            {
+                return this.fiscalInformationField;
+            }
+            set
+            {
+                this.fiscalInformationField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlArrayAttribute("ListOfCustomerItemInformation")]
+        [System.Xml.Serialization.XmlArrayItemAttribute("CustomerItemInformation", Type = typeof(CustomerItemInformationType))]
+        public CustomerItemInformationType[] ListOfCustomerItemInformation
+        {
+            get
+            {
+                return this.listOfCustomerItemInformationField;
+            }
+            set
+            {
+                this.listOfCustomerItemInformationField = value;
+            }
+        }
+
+
+        public string CostCenterCode
+        {
+            get
+            {
+                return this.costCenterCodeField;
+            }
+            set
+            {
+                this.costCenterCodeField = value;
+            }
+        }
+    }
+}

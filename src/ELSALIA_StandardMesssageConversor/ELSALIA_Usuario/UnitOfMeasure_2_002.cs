@@ -1,0 +1,61 @@
+namespace Elsalia.Xml.Converter
+{
+    public class UnitOfMeasure_2_002 : BaseMessageContentClass
+    {
+        private string codeField;
+
+        private string InternalIdField;
+
+        private string descriptionField;
+
+        private string shortNameField;
+
+        public string Code
+        {
+            get
+            {
+                return this.codeField;
+            }
+            set
+            {
+                this.codeField = value;
+            }
+        }
+
+        public string InternalId
+        {
+            get
+            {
+                return this.InternalIdField;
+            }
+            set
+            {
+                this.InternalIdField = value;
+            }
+        }
+
+        public string Description
+        {
+            get
+            {
+                return this.descriptionField;
+            }
+            set
+            {
+                this.descriptionField = value;
+            }
+        }
+
+        public string ShortName
+        {
+            get
+            {
+                return this.shortNameField;
+            }
+            set
+            {
+                this.shortNameField = value;
+            }
+        }
+    }
+}

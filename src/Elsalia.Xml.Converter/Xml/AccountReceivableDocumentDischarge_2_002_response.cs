@@ -1,0 +1,29 @@
+namespace Elsalia.Xml.Converter
+{
+    using System.Xml.Serialization;
+
+    public class AccountReceivableDocumentDischarge_2_002_response : BaseMessageContentClass {
+        
+        private string originInternalIDField;
+        
+        private string destinationInternalIDField;
+        
+        public string OriginInternalID {
+            get {
+                return this.originInternalIDField;
+            }
+            set {
+                this.originInternalIDField = value;
+            }
+        }
+        
+        public string DestinationInternalID {
+            get {
+                return this.destinationInternalIDField;
+            }
+            set {
+                this.destinationInternalIDField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,42 @@
+using System.Xml.Serialization;
+namespace Elsalia.Xml.Converter { 
+    
+    
+    public class RetailSalesCancellationAllowance_1_000_response : BaseMessageContentClass {
+        
+        private bool isCancellableField;
+        
+        private bool isCancellableFieldSpecified;
+        
+        private string messageField;
+        
+        public bool IsCancellable {
+            get {
+                return this.isCancellableField;
+            }
+            set {
+                this.isCancellableField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnore]
+        public bool IsCancellableSpecified {
+            get {
+                return this.isCancellableFieldSpecified;
+            }
+            set {
+                this.isCancellableFieldSpecified = value;
+            }
+        }
+        
+        public string Message {
+            get {
+                return this.messageField;
+            }
+            set {
+                this.messageField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,158 @@
+using System;
+using System.Xml;
+
+
+namespace Elsalia.Xml.Converter
+{
+    public class AccountingEntry_1_000: BaseMessageContentClass
+    {
+        
+        private string companyIdField;
+    
+        private string branchIdField;
+    
+        private string originCodeField;
+    
+        private System.DateTime periodStartDateField;
+    
+        private bool periodStartDateFieldSpecified;
+    
+        private System.DateTime periodEndDateField;
+    
+        private bool periodEndDateFieldSpecified;
+    
+        private int batchNumberField;
+    
+        private bool batchNumberFieldSpecified;
+    
+        private EntryType[] entriesField;
+
+        public string CompanyId
+        {
+            get
+            {
+                return this.companyIdField;
+            }
+            set
+            {
+                this.companyIdField = value;
+            }
+        }
+        
+        public string BranchId
+        {
+            get
+            {
+                return this.branchIdField;
+            }
+            set
+            {
+                this.branchIdField = value;
+            }
+        }
+        
+        public string OriginCode
+        {
+            get
+            {
+                return this.originCodeField;
+            }
+            set
+            {
+                this.originCodeField = value;
+            }
+        }
+        
+        public System.DateTime PeriodStartDate
+        {
+            get
+            {
+                return this.periodStartDateField;
+            }
+            set
+            {
+                this.periodStartDateField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnoreAttribute()]
+        public bool PeriodStartDateSpecified
+        {
+            get
+            {
+                return this.periodStartDateFieldSpecified;
+            }
+            set
+            {
+                this.periodStartDateFieldSpecified = value;
+            }
+        }
+        
+        public System.DateTime PeriodEndDate
+        {
+            get
+            {
+                return this.periodEndDateField;
+            }
+            set
+            {
+                this.periodEndDateField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnoreAttribute()]
+        public bool PeriodEndDateSpecified
+        {
+            get
+            {
+                return this.periodEndDateFieldSpecified;
+            }
+            set
+            {
+                this.periodEndDateFieldSpecified = value;
+            }
+        }
+        
+        public int BatchNumber
+        {
+            get
+            {
+                return this.batchNumberField;
+            }
+            set
+            {
+                this.batchNumberField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnoreAttribute()]
+        public bool BatchNumberSpecified
+        {
+            get
+            {
+                return this.batchNumberFieldSpecified;
+            }
+            set
+            {
+                this.batchNumberFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlArrayAttribute("Entries")]
+        [System.Xml.Serialization.XmlArrayItemAttribute("Entry", Type = typeof(EntryType))]
+        public EntryType[] Entries
+        {
+            get
+            {
+                return this.entriesField;
+            }
+            set
+            {
+                this.entriesField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,11 @@
+using System.Xml.Serialization;
+using Newtonsoft.Json;
+
+namespace Elsalia.Xml.Converter
+{
+
+
+    public class tcaddfields : BaseMessageContentClass
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+using System.Xml.Serialization;
+
+namespace Elsalia.Xml.Converter
+{
+    public class UpdateContractParcel_1_000_response : BaseMessageContentClass
+    {
+    }
+}

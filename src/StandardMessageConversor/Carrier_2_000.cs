@@ -1,0 +1,171 @@
+namespace Elsalia.Xml.Converter
+{
+    #pragma warning disable 0108
+    public class Carrier_2_000
+    #pragma warning restore 0108
+        : BaseMessageContentClass
+    {
+        
+        private string companyIdField;
+        
+        private string codeField;
+        
+        private string InternalIdField;
+        
+        private string shortNameField;
+        
+        private string nameField;
+        
+        private string registerSituationField;
+        
+        private bool registerSituationFieldSpecified;
+        
+        private GovernmentalInformationType[] governmentalInformationField;
+        
+        private AddressType addressField;
+        
+        private CommunicationInformationType[] listOfCommunicationInformationField;
+        
+        private ContactInformationType[] listOfContactsField;
+        
+        public string CompanyId
+        {
+            get
+            {
+                return this.companyIdField;
+            }
+            set
+            {
+                this.companyIdField = value;
+            }
+        }
+        
+        public string Code
+        {
+            get
+            {
+                return this.codeField;
+            }
+            set
+            {
+                this.codeField = value;
+            }
+        }
+        
+        public string InternalId
+        {
+            get
+            {
+                return this.InternalIdField;
+            }
+            set
+            {
+                this.InternalIdField = value;
+            }
+        }
+        
+        public string ShortName
+        {
+            get
+            {
+                return this.shortNameField;
+            }
+            set
+            {
+                this.shortNameField = value;
+            }
+        }
+        
+        public string Name
+        {
+            get
+            {
+                return this.nameField;
+            }
+            set
+            {
+                this.nameField = value;
+            }
+        }
+        
+        public string RegisterSituation
+        {
+            get
+            {
+                return this.registerSituationField;
+            }
+            set
+            {
+                this.registerSituationField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnoreAttribute()]
+        public bool RegisterSituationSpecified
+        {
+            get
+            {
+                return this.registerSituationFieldSpecified;
+            }
+            set
+            {
+                this.registerSituationFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlArray("GovernmentalInformation")]
+        [System.Xml.Serialization.XmlArrayItem("Id", Type=typeof(GovernmentalInformationType))]
+        public GovernmentalInformationType[] GovernmentalInformation
+        {
+            get
+            {
+                return this.governmentalInformationField;
+            }
+            set
+            {
+                this.governmentalInformationField = value;
+            }
+        }
+        
+        public AddressType Address
+        {
+            get
+            {
+                return this.addressField;
+            }
+            set
+            {
+                this.addressField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlArray("ListOfCommunicationInformation")]
+        [System.Xml.Serialization.XmlArrayItem("CommunicationInformation", Type=typeof(CommunicationInformationType))]
+        public CommunicationInformationType[] ListOfCommunicationInformation
+        {
+            get
+            {
+                return this.listOfCommunicationInformationField;
+            }
+            set
+            {
+                this.listOfCommunicationInformationField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlArray("ListOfContacts")]
+        [System.Xml.Serialization.XmlArrayItem("Contact", Type=typeof(ContactInformationType))]
+        public ContactInformationType[] ListOfContacts
+        {
+            get
+            {
+                return this.listOfContactsField;
+            }
+            set
+            {
+                this.listOfContactsField = value;
+            }
+        }
+    }
+}

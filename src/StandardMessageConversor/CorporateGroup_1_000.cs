@@ -1,0 +1,139 @@
+namespace Elsalia.Xml.Converter
+{
+    #pragma warning disable 0108
+    public class CorporateGroup_1_000
+    #pragma warning restore 0108
+        : BaseMessageContentClass
+    {
+        
+        private string companyIdField;
+        
+        private string branchIdField;
+        
+        private string companyInternalIdField;
+        
+        private string codeField;
+        
+        private string InternalIdField;
+        
+        private string descriptionField;
+        
+        private string situationField;
+        
+        private bool situationFieldSpecified;
+        
+        private CorporateGroupType[] listOfCorporateGroupField;
+        
+        public string CompanyId
+        {
+            get
+            {
+                return this.companyIdField;
+            }
+            set
+            {
+                this.companyIdField = value;
+            }
+        }
+        
+        public string BranchId
+        {
+            get
+            {
+                return this.branchIdField;
+            }
+            set
+            {
+                this.branchIdField = value;
+            }
+        }
+        
+        public string CompanyInternalId
+        {
+            get
+            {
+                return this.companyInternalIdField;
+            }
+            set
+            {
+                this.companyInternalIdField = value;
+            }
+        }
+        
+        public string Code
+        {
+            get
+            {
+                return this.codeField;
+            }
+            set
+            {
+                this.codeField = value;
+            }
+        }
+        
+        public string InternalId
+        {
+            get
+            {
+                return this.InternalIdField;
+            }
+            set
+            {
+                this.InternalIdField = value;
+            }
+        }
+        
+        public string Description
+        {
+            get
+            {
+                return this.descriptionField;
+            }
+            set
+            {
+                this.descriptionField = value;
+            }
+        }
+        
+        public string Situation
+        {
+            get
+            {
+                return this.situationField;
+            }
+            set
+            {
+                this.situationField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnoreAttribute()]
+        public bool SituationSpecified
+        {
+            get
+            {
+                return this.situationFieldSpecified;
+            }
+            set
+            {
+                this.situationFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlArray("ListOfCorporateGroup")]
+        [System.Xml.Serialization.XmlArrayItem("CorporateGroup", Type=typeof(CorporateGroupType))]
+        public CorporateGroupType[] ListOfCorporateGroup
+        {
+            get
+            {
+                return this.listOfCorporateGroupField;
+            }
+            set
+            {
+                this.listOfCorporateGroupField = value;
+            }
+        }
+    }
+}

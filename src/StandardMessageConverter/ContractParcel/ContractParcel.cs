@@ -1,0 +1,14 @@
+namespace Elsalia.Xml.Converter
+{
+
+    #region ContractParcelTypeType
+
+    public enum ContractParcelTypeType
+    {
+        Receivable,
+
+        Payable,
+    }
+
+    #endregion
+}

@@ -1,0 +1,13 @@
+namespace Elsalia.Xml.Converter
+{
+
+    #region CostCenterTypeRegisterSituation
+
+    public enum CostCenterTypeRegisterSituation
+    {
+        Active,
+
+        Inactive,
+    }
+    #endregion
+}

@@ -1,0 +1,15 @@
+namespace Elsalia.Xml.Converter
+{
+
+    #region GovernmentalInformationTypeIDScope
+
+    public enum GovernmentalInformationTypeIDScope
+    {
+        Federal,
+
+        State,
+
+        Municipal,
+    }
+    #endregion
+}

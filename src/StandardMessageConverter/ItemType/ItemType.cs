@@ -1,0 +1,11 @@
+namespace Elsalia.Xml.Converter
+{
+    #region ItemTypeEvent
+    public enum ItemTypeEvent
+    {
+        upsert,
+
+        delete,
+    }
+    #endregion
+}

@@ -1,0 +1,14 @@
+namespace Elsalia.Xml.Converter
+{
+    #region ListRule
+
+    public enum ListRule
+    {
+        AtualizaEstoque,
+
+        GeraDuplicata,
+
+        PoderTerceiros,
+    }
+    #endregion
+}

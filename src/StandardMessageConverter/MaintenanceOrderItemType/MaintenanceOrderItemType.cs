@@ -1,0 +1,11 @@
+namespace Elsalia.Xml.Converter
+{
+    #region MaintenanceOrderItemTypeEvent
+    public enum MaintenanceOrderItemTypeEvent
+    {
+        Upsert,
+
+        Delete,
+    }
+    #endregion
+}

@@ -1,0 +1,10 @@
+namespace Elsalia.Xml.Converter
+{
+    #region MaterialOrderStatusType
+    public enum MaterialOrderStatusType
+    {
+        Item1,
+        Item2,
+    }
+    #endregion
+}

@@ -1,0 +1,10 @@
+namespace Elsalia.Xml.Converter
+{
+    #region RequestItemTypeEvent
+
+    public enum RequestItemTypeEvent
+    {
+        delete,
+    }
+    #endregion
+}

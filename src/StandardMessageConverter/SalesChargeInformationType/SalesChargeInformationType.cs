@@ -1,0 +1,11 @@
+namespace Elsalia.Xml.Converter
+{
+    #region SalesChargeInformationTypeSalesChargeinterface
+    public enum SalesChargeInformationTypeSalesChargeinterface
+    {
+        S,
+        F,
+        N,
+    }
+    #endregion
+}

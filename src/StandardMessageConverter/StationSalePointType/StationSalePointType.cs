@@ -1,0 +1,12 @@
+namespace Elsalia.Xml.Converter
+{
+    #region StationSalePointTypeEvent
+
+    public enum StationSalePointTypeEvent
+    {
+        upsert,
+
+        delete,
+    }
+    #endregion
+}

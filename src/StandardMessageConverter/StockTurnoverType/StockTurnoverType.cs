@@ -1,0 +1,10 @@
+namespace Elsalia.Xml.Converter
+{
+    #region StockTurnoverTypeType
+
+    public enum StockTurnoverTypeType
+    {
+        Item000,
+    }
+    #endregion
+}

@@ -1,0 +1,13 @@
+namespace Elsalia.Xml.Converter
+{
+
+    #region StockTypeInputOutput
+
+    public enum StockTypeInputOutput
+    {
+        Item1,
+
+        Item2,
+    }
+    #endregion
+}

@@ -1,0 +1,18 @@
+namespace Elsalia.Xml.Converter
+{
+    #region ValidatePolicyType
+
+    public enum ValidatePolicyType
+    {
+
+        [System.Xml.Serialization.XmlEnum("1")]
+        Item1 = 1,
+
+        [System.Xml.Serialization.XmlEnum("2")]
+        Item2 = 2,
+
+        [System.Xml.Serialization.XmlEnum("3")]
+        Item3 = 3,
+    }
+    #endregion
+}

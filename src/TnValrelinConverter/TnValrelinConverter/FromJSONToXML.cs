@@ -1,0 +1,168 @@
+using Newtonsoft.Json;
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq.Expressions;
+using System.Linq;
+using System.Resources;
+using System.Xml;
+using System.Xml.Linq;
+using System.Xml.Serialization;
+
+namespace Elsalia.Xml.Converter
+{
+    public class ReturnContentTypeDesserializer : IContentDesserializer
+    {
+        public VALRELINMessage DeserializeContent( Type instanceType, string eventType, dynamic dyanmicJson, VALRELINMessage valrelinMessage )
+        {
+            var ReceivedMessageObject = new ReceivedMessageType(  );
+            var ProcessingInformationObject = new ResponseMessageTypeProcessingInformation(  );
+            
+            var ReceivedMessageJson = (string) dyanmicJson.ReceivedMessage.content.ToString(  );
+            var ProcessingInformationJson = (string) dyanmicJson.ProcessingInformation.content.ToString(  );
+            
+            valrelinMessage.ResponseMessage = new ResponseMessageType(  );
+            valrelinMessage.ResponseMessage.ReceivedMessage = (ReceivedMessageType) JsonConvert.DeserializeObject( ReceivedMessageJson, ReceivedMessageObject.GetType() );
+            valrelinMessage.ResponseMessage.ProcessingInformation = (ResponseMessageTypeProcessingInformation) JsonConvert.DeserializeObject( ProcessingInformationJson, ProcessingInformationObject.GetType() );
+
+            if (dyanmicJson.ReturnContent.content != null)
+            {
+                var ReturnContentObject = (string) dyanmicJson.ReturnContent.content.ToString();
+                valrelinMessage.ResponseMessage.ReturnContent = (BaseMessageContentClass) JsonConvert.DeserializeObject( ReturnContentObject, instanceType ); 
+            }
+                
+
+            return valrelinMessage;
+        }
+    }
+
+   
+
+    public class FromXMLToJSON : IBaseConverter
+    {
+        private JSONBusinessMessageContainer businessMessageJSONContainer = new JSONBusinessMessageContainer();
+        private JSONResponseMessageContainer responseMessageJSONContainer = new JSONResponseMessageContainer();
+        private MessageInformationType messageInformationObj = new MessageInformationType();
+        private ResponseMessageType responseMessabeObj = new ResponseMessageType();
+
+        public string convert(string message, Type instanceType, string parentElementTag, string eventType )
+        {
+            message = RemoveEmptyTags(message);
+
+            string headerXML = GetNodeValue( message.ToString( ), "MessageInformation" );
+            
+            string jsonConvertedResponse = "";
+
+            var nullSerializer = new JsonSerializerSettings { NullValueHandling = NullValueHandling.Ignore };
+            
+            var header = (MessageInformationType)deserializeXML( messageInformationObj.GetType( ), headerXML, "MessageInformation" );
+            header = upperLevelProduct( header );
+                       
+            if (parentElementTag == "BusinessContent")
+            {
+                var businessContentXML = GetNodeValue( message, parentElementTag );
+                businessMessageJSONContainer.header = header;
+                businessMessageJSONContainer.content = (BaseMessageContentClass) deserializeXML( instanceType, businessContentXML, parentElementTag ) ;
+
+                jsonConvertedResponse = JsonConvert.SerializeObject(businessMessageJSONContainer, Newtonsoft.Json.Formatting.None, nullSerializer );
+            }
+            else if (parentElementTag == "ReturnContent")
+            {
+                var receivedMessageObject = new ReceivedMessageType();
+                var processingInformationObject = new ResponseMessageTypeProcessingInformation();
+
+                var receivedMessageXML = GetNodeValue( message.ToString( ), "ReceivedMessage" );
+                var processingInformationXML = GetNodeValue( message.ToString(), "ProcessingInformation" );
+                var returnContentXML = GetNodeValue( message.ToString(), "ReturnContent" );
+
+                responseMessageJSONContainer.header = header;
+                responseMessageJSONContainer.content = new ResponseMessageType();
+                responseMessageJSONContainer.content.ReceivedMessage = (ReceivedMessageType) deserializeXML( receivedMessageObject.GetType(), receivedMessageXML, "ReceivedMessage" );
+                responseMessageJSONContainer.content.ProcessingInformation = (ResponseMessageTypeProcessingInformation) deserializeXML( processingInformationObject.GetType(), processingInformationXML, "ProcessingInformation" );
+                responseMessageJSONContainer.content.ReturnContent = (BaseMessageContentClass) deserializeXML( instanceType, returnContentXML, parentElementTag ); 
+
+                jsonConvertedResponse = JsonConvert.SerializeObject(responseMessageJSONContainer, Newtonsoft.Json.Formatting.None, nullSerializer );
+            }
+
+            return jsonConvertedResponse;
+            
+        }
+
+        private object deserializeXML( Type transactionType, string message, string root)
+        {
+            if (message != null && message != "")
+            {
+                var xRoot = new XmlRootAttribute( );
+                xRoot.ElementName = root;
+                xRoot.IsNullable = true;
+
+                XmlSerializer serializer = XmlSerializerCache.Create( transactionType, xRoot );
+                StringReader reader = new StringReader( message );
+                var x = serializer.Deserialize( reader );
+
+                return x;
+            }
+
+            return null;
+        }
+
+        private string GetNodeValue(string xml, string nodeName)
+        {
+            XmlDocument doc = new XmlDocument();
+            doc.LoadXml( xml );
+
+            XmlNodeList nodeList = doc.GetElementsByTagName( nodeName );
+            if (nodeList.Count > 0)
+            {
+                return nodeList[0].OuterXml;
+            }
+
+            return "";
+        }
+
+        private MessageInformationType upperLevelProduct(MessageInformationType header)
+        {
+            header.ProductName = header.Product.name;
+            header.ProductVersion = header.Product.version;
+
+            header.Product = null;
+
+            return header;
+        }
+
+        public MessageInformationType getHeaderInformation(string message)
+        {
+            var jsonMessage = System.Xml.Linq.XDocument.Parse( message );
+            var obj = new MessageInformationType();
+            var nodesList = (System.Xml.Linq.XElement)((System.Xml.Linq.XElement)jsonMessage.FirstNode).FirstNode;
+
+            obj.Transaction = nodesList.Nodes()
+                .Where( x => ((System.Xml.Linq.XElement)x).Name.LocalName.ToLower() == "transaction" )
+                .Select( y => ((System.Xml.Linq.XElement)y).Value.Replace("-", "") ).First().ToUpper();
+
+            obj.version = ((System.Xml.Linq.XElement)nodesList).Attribute( "version" ).Value;
+
+            obj.Type = nodesList.Nodes()
+                .Where( x => ((System.Xml.Linq.XElement)x).Name.LocalName.ToLower() == "type" )
+                .Select( y => ((System.Xml.Linq.XElement)y).Value ).First().ToUpper();
+
+
+            return obj;
+        }
+
+        public string RemoveEmptyTags(string message)
+        {
+            var doc = System.Xml.Linq.XDocument.Parse( message );
+
+            doc.Descendants().Where( e => ( e.IsEmpty || string.IsNullOrWhiteSpace( e.Value ) )     
+                                            && ( e.Attributes().ToList().Count() == 0
+                                            && e.FirstNode == null
+                                            && e.Name != "BusinessContent" )
+                                            && e.Name != "ReturnContent" ).Remove( );
+
+            message = doc.ToString();
+
+            return message;
+        }
+    }
+}

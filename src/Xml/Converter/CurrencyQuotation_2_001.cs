@@ -1,0 +1,57 @@
+using System;
+namespace Elsalia.Xml.Converter
+{
+    public class CurrencyQuotation_2_001 : BaseMessageContentClass
+    {
+        private string currencyCodeField;        
+        private string currencyInternalIdField;      
+        private PeriodType periodField;  
+        private QuotationType[] listOfQuotationField;
+        public string CurrencyCode
+        {
+            get
+            {
+                return this.currencyCodeField;
+            }
+            set
+            {
+                this.currencyCodeField = value;
+            }
+        }
+        public string CurrencyInternalId
+        {
+            get
+            {
+                return this.currencyInternalIdField;
+            }
+            set
+            {
+                this.currencyInternalIdField = value;
+            }
+        }
+        public PeriodType Period
+        {
+            get
+            {
+                return this.periodField;
+            }
+            set
+            {
+                this.periodField = value;
+            }
+        }
+        [System.Xml.Serialization.XmlArrayAttribute()]
+        [System.Xml.Serialization.XmlArrayItemAttribute("Quotation", Type = typeof(QuotationType))]
+        public QuotationType[] ListOfQuotation
+        {
+            get
+            {
+                return this.listOfQuotationField;
+            }
+            set
+            {
+                this.listOfQuotationField = value;
+            }
+        }
+    }
+}

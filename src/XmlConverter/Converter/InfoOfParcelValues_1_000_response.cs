@@ -1,0 +1,10 @@
+namespace Elsalia.Xml.Converter
+{
+    using System.Xml.Serialization;
+
+
+    public class InfoOfParcelValues_1_000_response : BaseMessageContentClass
+    {
+
+    }
+}

@@ -1,0 +1,38 @@
+using Newtonsoft.Json;
+using System;
+using System.ComponentModel;
+using System.Xml.Serialization;
+namespace Elsalia.Xml.Converter
+{
+    public class InventoryGroup_1_000 : BaseMessageContentClass
+    {
+
+        private string codeField;
+
+        private string descriptionField;
+
+        public string Code
+        {
+            get
+            {
+                return this.codeField;
+            }
+            set
+            {
+                this.codeField = value;
+            }
+        }
+
+        public string Description
+        {
+            get
+            {
+                return this.descriptionField;
+            }
+            set
+            {
+                this.descriptionField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,36 @@
+namespace Elsalia.Xml.Converter
+{
+
+    public class ReturnContentTypeCourseUnit : BaseMessageContentClass
+    {
+
+        private string codeField;
+
+        private string parentCodeField;
+
+        public string Code
+        {
+            get
+            {
+                return this.codeField;
+            }
+            set
+            {
+                this.codeField = value;
+            }
+        }
+
+        public string ParentCode
+        {
+            get
+            {
+                return this.parentCodeField;
+            }
+            set
+            {
+                this.parentCodeField = value;
+            }
+        }
+    }
+
+}
