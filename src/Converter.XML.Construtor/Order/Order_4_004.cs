@@ -3,7 +3,6 @@ using Newtonsoft.Json;
 using System.Xml;
 using System.Xml.Serialization;
 
-using Elsalia.Common.Implements;
 
 
 namespace Elsalia.Xml.Converter {
