@@ -18,16 +18,16 @@ namespace Elsalia.Xml.Converter
             var ReceivedMessageObject = new ReceivedMessageType(  );
             var ProcessingInformationObject = new ResponseMessageTypeProcessingInformation(  );
             
-            var ReceivedMessageJson = (string) dyanmicJson.ReceivedMessage.content.ToString(  );
-            var ProcessingInformationJson = (string) dyanmicJson.ProcessingInformation.content.ToString(  );
+            var ReceivedMessageJson = (string) dyanmicJson.content.ReceivedMessage.ToString(  );
+            var ProcessingInformationJson = (string) dyanmicJson.content.ProcessingInformation.ToString(  );
             
             valrelinMessage.ResponseMessage = new ResponseMessageType(  );
             valrelinMessage.ResponseMessage.ReceivedMessage = (ReceivedMessageType) JsonConvert.DeserializeObject( ReceivedMessageJson, ReceivedMessageObject.GetType() );
             valrelinMessage.ResponseMessage.ProcessingInformation = (ResponseMessageTypeProcessingInformation) JsonConvert.DeserializeObject( ProcessingInformationJson, ProcessingInformationObject.GetType() );
 
-            if (dyanmicJson.ReturnContent.content != null)
+            if (dyanmicJson.content.ReturnContent != null)
             {
-                var ReturnContentObject = (string) dyanmicJson.ReturnContent.content.ToString();
+                var ReturnContentObject = (string) dyanmicJson.content.ReturnContent.ToString();
                 valrelinMessage.ResponseMessage.ReturnContent = (BaseMessageContentClass) JsonConvert.DeserializeObject( ReturnContentObject, instanceType ); 
             }
                 
