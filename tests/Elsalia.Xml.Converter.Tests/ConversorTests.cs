@@ -1,0 +1,101 @@
+using System.Linq;
+using System.Xml.Linq;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace Elsalia.Xml.Converter.Tests
+{
+    public class ConversorTests
+    {
+        [Fact]
+        public void XmlToJsonOfBusinessMessageHoldsHeaderAndContent()
+        {
+            var xml = Messages.Xml("BusinessMessage", "Absence", "1.000",
+                "<BusinessMessage><BusinessEvent><Entity>Absence</Entity><Event>upsert</Event></BusinessEvent>"
+                + Messages.AbsenceContent + "</BusinessMessage>");
+
+            var json = JObject.Parse(new Conversor().ConvertXMLToJSON(xml));
+
+            Assert.Equal("E7", (string)json["content"]["EmployeeCode"]);
+            Assert.Equal(new[] { "A1", "A2" }, json["content"]["ListOfAbsences"].Select(a => (string)a["Code"]));
+            Assert.Equal(2, (int)json["content"]["ListOfAbsences"][1]["Sequence"]);
+            Assert.Equal("Absence", (string)json["header"]["Transaction"]);
+            Assert.Equal("1.000", (string)json["header"]["version"]);
+            Assert.Equal("Payroll", (string)json["header"]["ProductName"]);
+            Assert.Equal("12.1", (string)json["header"]["ProductVersion"]);
+            Assert.Null(json["header"]["Product"]);
+        }
+
+        [Theory]
+        [InlineData("UnitOfMeasure", "2.002")] // UnitOfMeasure_2_002_response
+        [InlineData("Absence", "1.000")]       // no _response class: ResponseStandard
+        public void XmlToJsonOfResponseHoldsReceivedMessageProcessingInformationAndReturnContent(string transaction, string version)
+        {
+            var xml = Messages.Xml("Response", transaction, version, Messages.Response);
+
+            var content = JObject.Parse(new Conversor().ConvertXMLToJSON(xml))["content"];
+
+            Assert.Equal("ERP", (string)content["ReceivedMessage"]["SentBy"]);
+            Assert.Equal("ok", (string)content["ProcessingInformation"]["Status"]);
+            Assert.Equal(new[] { "7", "8" }, content["ReturnContent"]["ListOfInternalId"].Select(i => (string)i["Destination"]));
+        }
+
+        [Fact]
+        public void JsonToXmlOfBusinessMessageWritesBusinessEvent()
+        {
+            var json = Messages.Json("BusinessMessage", "Absence", "1.000",
+                "{\"EmployeeCode\":\"E7\",\"ListOfAbsences\":[{\"Code\":\"A1\"},{\"Code\":\"A2\"}]}");
+
+            var xml = new Conversor().ConvertJSONToXML(json, "upsert");
+
+            Assert.DoesNotContain("xsi:type", xml);
+            var message = XDocument.Parse(xml).Root.Element("BusinessMessage");
+            Assert.Equal("Absence", (string)message.Element("BusinessEvent").Element("Entity"));
+            Assert.Equal("upsert", (string)message.Element("BusinessEvent").Element("Event"));
+            Assert.Null(message.Element("BusinessRequest"));
+            var content = message.Element("BusinessContent");
+            Assert.Equal("E7", (string)content.Element("EmployeeCode"));
+            Assert.Equal(new[] { "A1", "A2" }, content.Element("ListOfAbsences").Elements("Absences").Select(a => (string)a.Element("Code")));
+            Assert.Equal("Payroll", (string)XDocument.Parse(xml).Root.Element("MessageInformation").Element("Product").Attribute("name"));
+        }
+
+        [Fact]
+        public void JsonToXmlOfRequestWritesBusinessRequestOperation()
+        {
+            var json = Messages.Json("BusinessMessage", "Absence", "1.000", "{\"EmployeeCode\":\"E7\"}");
+
+            var message = XDocument.Parse(new Conversor().ConvertJSONToXML(json, "request")).Root.Element("BusinessMessage");
+
+            Assert.Equal("Absence", (string)message.Element("BusinessRequest").Element("Operation"));
+            Assert.Null(message.Element("BusinessEvent"));
+            Assert.Equal("E7", (string)message.Element("BusinessContent").Element("EmployeeCode"));
+        }
+
+        [Theory]
+        [InlineData("UnitOfMeasure", "2.002")] // UnitOfMeasure_2_002_response
+        [InlineData("Absence", "1.000")]       // no _response class: ResponseStandard
+        public void JsonToXmlOfResponseWritesResponseMessage(string transaction, string version)
+        {
+            var json = Messages.Json("Response", transaction, version, Messages.ResponseContent);
+
+            var xml = new Conversor().ConvertJSONToXML(json, "upsert");
+
+            Assert.DoesNotContain("xsi:type", xml);
+            var response = XDocument.Parse(xml).Root.Element("ResponseMessage");
+            Assert.Equal("ERP", (string)response.Element("ReceivedMessage").Element("SentBy"));
+            Assert.Equal("ok", (string)response.Element("ProcessingInformation").Element("Status"));
+            var ids = response.Element("ReturnContent").Element("ListOfInternalId").Elements("InternalId");
+            Assert.Equal(new[] { "KG", "L" }, ids.Select(i => (string)i.Element("Origin")));
+        }
+
+        [Fact]
+        public void UnknownTypeOrTransactionIsRefusedWithTheConvertersMessage()
+        {
+            var unknownType = Messages.Json("Notice", "Absence", "1.000", "{}");
+            var noClass = Messages.Xml("BusinessMessage", "Absence", "9.000", "<BusinessMessage>" + Messages.AbsenceContent + "</BusinessMessage>");
+
+            Assert.Equal("Não foi possível identificar tag TYPE. Valor inválido", new Conversor().ConvertJSONToXML(unknownType, "upsert"));
+            Assert.StartsWith("Não foi possível encontrar a classe C# para o tipo de transação definido.", new Conversor().ConvertXMLToJSON(noClass));
+        }
+    }
+}
