@@ -49,14 +49,15 @@ namespace Elsalia.Xml.Converter.Tests
             var xml = new Conversor().ConvertJSONToXML(json, "upsert");
 
             Assert.DoesNotContain("xsi:type", xml);
-            var message = XDocument.Parse(xml).Root.Element("BusinessMessage");
+            var root = XDocument.Parse(xml).Root;
+            Assert.Equal("Payroll", (string)root.Element("MessageInformation").Element("Product").Attribute("name"));
+            var message = root.Element("BusinessMessage");
             Assert.Equal("Absence", (string)message.Element("BusinessEvent").Element("Entity"));
             Assert.Equal("upsert", (string)message.Element("BusinessEvent").Element("Event"));
             Assert.Null(message.Element("BusinessRequest"));
             var content = message.Element("BusinessContent");
             Assert.Equal("E7", (string)content.Element("EmployeeCode"));
             Assert.Equal(new[] { "A1", "A2" }, content.Element("ListOfAbsences").Elements("Absences").Select(a => (string)a.Element("Code")));
-            Assert.Equal("Payroll", (string)XDocument.Parse(xml).Root.Element("MessageInformation").Element("Product").Attribute("name"));
         }
 
         [Fact]
