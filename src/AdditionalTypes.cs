@@ -841,7 +841,9 @@ namespace Elsalia.Xml.Converter {
                     this.productName = Product.name;
                 }
                 else {
-                    Product = new MessageInformationTypeProduct();
+                    if (Product == null) {
+                        Product = new MessageInformationTypeProduct();
+                    }
                     Product.name = value;
                 }
             }
@@ -973,6 +975,7 @@ namespace Elsalia.Xml.Converter {
         
         private string valueField;
         
+        [System.Xml.Serialization.XmlAttributeAttribute()]
         public ResponseMessageTypeProcessingInformationMessageType type {
             get {
                 return this.typeField;
@@ -982,6 +985,7 @@ namespace Elsalia.Xml.Converter {
             }
         }
         
+        [System.Xml.Serialization.XmlAttributeAttribute()]
         public string code {
             get {
                 return this.codeField;
@@ -991,6 +995,7 @@ namespace Elsalia.Xml.Converter {
             }
         }
         
+        [System.Xml.Serialization.XmlTextAttribute()]
         public string Value {
             get {
                 return this.valueField;

@@ -12,11 +12,14 @@ namespace Elsalia.Xml.Converter
         public static XmlSerializer Create( Type type, XmlRootAttribute root )
         {
             string key = string.Format( CultureInfo.InvariantCulture, "{0}:{1}", type, root.ElementName );
-            if (!cache.ContainsKey( key ))
+            lock (cache)
             {
-                cache.Add( key, new XmlSerializer( type, root ) );
+                if (!cache.ContainsKey( key ))
+                {
+                    cache.Add( key, new XmlSerializer( type, root ) );
+                }
+                return cache[ key ];
             }
-            return cache[ key ];
         }
     }
 }

@@ -1,4 +1,7 @@
+using System;
+using System.Collections.Concurrent;
 using System.Linq;
+using System.Threading;
 using System.Xml.Linq;
 using Newtonsoft.Json.Linq;
 using Xunit;
@@ -37,6 +40,10 @@ namespace Elsalia.Xml.Converter.Tests
 
             Assert.Equal("ERP", (string)content["ReceivedMessage"]["SentBy"]);
             Assert.Equal("ok", (string)content["ProcessingInformation"]["Status"]);
+            var message = content["ProcessingInformation"]["ListOfMessages"][0];
+            Assert.Equal("c2", (string)message["code"]);
+            Assert.Equal("Unidade já existe", (string)message["Value"]);
+            Assert.Equal((int)ResponseMessageTypeProcessingInformationMessageType.WARNING, (int)message["type"]);
             Assert.Equal(new[] { "7", "8" }, content["ReturnContent"]["ListOfInternalId"].Select(i => (string)i["Destination"]));
         }
 
@@ -58,6 +65,38 @@ namespace Elsalia.Xml.Converter.Tests
             var content = message.Element("BusinessContent");
             Assert.Equal("E7", (string)content.Element("EmployeeCode"));
             Assert.Equal(new[] { "A1", "A2" }, content.Element("ListOfAbsences").Elements("Absences").Select(a => (string)a.Element("Code")));
+        }
+
+        [Fact]
+        public void JsonToXmlKeepsProductNameAndVersionInEitherOrder()
+        {
+            var json = Messages.Json("BusinessMessage", "Absence", "1.000", "{}")
+                .Replace("\"ProductName\":\"Payroll\",\"ProductVersion\":\"12.1\"", "\"ProductVersion\":\"12.1\",\"ProductName\":\"Payroll\"");
+
+            var product = XDocument.Parse(new Conversor().ConvertJSONToXML(json, "upsert")).Root.Element("MessageInformation").Element("Product");
+
+            Assert.Equal("Payroll", (string)product.Attribute("name"));
+            Assert.Equal("12.1", (string)product.Attribute("version"));
+        }
+
+        [Fact]
+        public void ConversionsRunningTogetherShareTheSerializerCache()
+        {
+            // each transaction's serializer is not made yet: the threads miss the cache together
+            var transactions = new[] { "Whois", "Unsubscribe", "DeleteCourse", "DeleteBranch" };
+            var barrier = new Barrier(16);
+            var errors = new ConcurrentBag<Exception>();
+            var threads = Enumerable.Range(0, 16).Select(i => new Thread(() =>
+            {
+                barrier.SignalAndWait();
+                try { new Conversor().ConvertXMLToJSON(Messages.Xml("BusinessMessage", transactions[i % 4], "1.000", "<BusinessMessage><BusinessContent /></BusinessMessage>")); }
+                catch (Exception e) { errors.Add(e); }
+            })).ToList();
+
+            threads.ForEach(t => t.Start());
+            threads.ForEach(t => t.Join());
+
+            Assert.Empty(errors);
         }
 
         [Fact]

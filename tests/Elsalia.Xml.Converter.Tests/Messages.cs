@@ -1,6 +1,3 @@
-// XmlSerializerCache is a plain Dictionary shared by every conversion: the tests run one at a time.
-[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
-
 namespace Elsalia.Xml.Converter.Tests
 {
     // Small messages written by hand for the tests.
@@ -38,7 +35,8 @@ namespace Elsalia.Xml.Converter.Tests
         public const string Response =
             "<ResponseMessage>"
             + "<ReceivedMessage><SentBy>ERP</SentBy><UUID>u-0</UUID></ReceivedMessage>"
-            + "<ProcessingInformation><ProcessedOn>2026-12-10T10:01:00</ProcessedOn><Status>ok</Status></ProcessingInformation>"
+            + "<ProcessingInformation><ProcessedOn>2026-12-10T10:01:00</ProcessedOn><Status>ok</Status>"
+            + "<ListOfMessages><Message type=\"WARNING\" code=\"c2\">Unidade já existe</Message></ListOfMessages></ProcessingInformation>"
             + "<ReturnContent><ListOfInternalId>"
             + "<InternalId><Name>Unit</Name><Origin>KG</Origin><Destination>7</Destination></InternalId>"
             + "<InternalId><Name>Unit</Name><Origin>L</Origin><Destination>8</Destination></InternalId>"
