@@ -50,8 +50,7 @@ namespace Elsalia.Xml.Converter
                 else
                 {
                     //CASO NÃO ENCONTRE UMA CLASSE PARA O TIPO "ReturnContent" CARREGA O OBJETO PADRÃO PARA RESPONSES
-                    ResponseStandard responseStandard = new ResponseStandard();
-                    generatedObject = conversor.convert(message, responseStandard.GetType(), "ReturnContent", eventType);
+                    generatedObject = conversor.convert(message, typeof(ResponseStandard), "ReturnContent", eventType);
                 }
             }
             else

@@ -10,14 +10,13 @@ namespace Elsalia.Xml.Converter
 {
     public class FromJSONToXML:  IBaseConverter
     {
-        JSONBusinessMessageContainer standardMessageJSONContainer = new JSONBusinessMessageContainer();
         ContentDesserializerFactory contentDesserializer = new ContentDesserializerFactory();
 
         public string convert(string message, Type instanceType, string parentElementTag, string eventType)
         {
             dynamic obj = JsonConvert.DeserializeObject(message);
             string jsonMessageInformation = obj.header.ToString();
-            MessageInformationType messageInformation = (MessageInformationType)JsonConvert.DeserializeObject(jsonMessageInformation, typeof(MessageInformationType));
+            MessageInformationType messageInformation = JsonConvert.DeserializeObject<MessageInformationType>(jsonMessageInformation);
             VALRELINMessage valrelinMessage = new VALRELINMessage();
             valrelinMessage.MessageInformation = messageInformation;
             valrelinMessage = contentDesserializer.DesserializeContent(instanceType, eventType,obj, parentElementTag, valrelinMessage);
@@ -30,8 +29,6 @@ namespace Elsalia.Xml.Converter
             XmlRootAttribute xRoot = new XmlRootAttribute();
             xRoot.ElementName = "VALRELINMessage";
             XmlSerializer xmlSerializer = XmlSerializerCache.Create(valrelinMessage.GetType(), xRoot);
-            XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
-            ns.Add("", "");
 
             xmlSerializer.Serialize(textWriter, valrelinMessage);
             return removeXSIType(textWriter.ToString(), instanceType.Name);

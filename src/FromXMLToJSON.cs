@@ -15,19 +15,16 @@ namespace Elsalia.Xml.Converter
     {
         public VALRELINMessage DeserializeContent( Type instanceType, string eventType, dynamic dyanmicJson, VALRELINMessage valrelinMessage )
         {
-            var ReceivedMessageObject = new ReceivedMessageType(  );
-            var ProcessingInformationObject = new ResponseMessageTypeProcessingInformation(  );
-            
-            var ReceivedMessageJson = (string) dyanmicJson.content.ReceivedMessage.ToString(  );
-            var ProcessingInformationJson = (string) dyanmicJson.content.ProcessingInformation.ToString(  );
+            string ReceivedMessageJson = dyanmicJson.content.ReceivedMessage.ToString(  );
+            string ProcessingInformationJson = dyanmicJson.content.ProcessingInformation.ToString(  );
             
             valrelinMessage.ResponseMessage = new ResponseMessageType(  );
-            valrelinMessage.ResponseMessage.ReceivedMessage = (ReceivedMessageType) JsonConvert.DeserializeObject( ReceivedMessageJson, ReceivedMessageObject.GetType() );
-            valrelinMessage.ResponseMessage.ProcessingInformation = (ResponseMessageTypeProcessingInformation) JsonConvert.DeserializeObject( ProcessingInformationJson, ProcessingInformationObject.GetType() );
+            valrelinMessage.ResponseMessage.ReceivedMessage = (ReceivedMessageType) JsonConvert.DeserializeObject( ReceivedMessageJson, typeof( ReceivedMessageType ) );
+            valrelinMessage.ResponseMessage.ProcessingInformation = (ResponseMessageTypeProcessingInformation) JsonConvert.DeserializeObject( ProcessingInformationJson, typeof( ResponseMessageTypeProcessingInformation ) );
 
             if (dyanmicJson.content.ReturnContent != null)
             {
-                var ReturnContentObject = (string) dyanmicJson.content.ReturnContent.ToString();
+                string ReturnContentObject = dyanmicJson.content.ReturnContent.ToString();
                 valrelinMessage.ResponseMessage.ReturnContent = (BaseMessageContentClass) JsonConvert.DeserializeObject( ReturnContentObject, instanceType ); 
             }
                 
@@ -42,20 +39,18 @@ namespace Elsalia.Xml.Converter
     {
         private JSONBusinessMessageContainer businessMessageJSONContainer = new JSONBusinessMessageContainer();
         private JSONResponseMessageContainer responseMessageJSONContainer = new JSONResponseMessageContainer();
-        private MessageInformationType messageInformationObj = new MessageInformationType();
-        private ResponseMessageType responseMessabeObj = new ResponseMessageType();
 
         public string convert(string message, Type instanceType, string parentElementTag, string eventType )
         {
             message = RemoveEmptyTags(message);
 
-            string headerXML = GetNodeValue( message.ToString( ), "MessageInformation" );
+            string headerXML = GetNodeValue( message, "MessageInformation" );
             
             string jsonConvertedResponse = "";
 
             var nullSerializer = new JsonSerializerSettings { NullValueHandling = NullValueHandling.Ignore };
             
-            var header = (MessageInformationType)deserializeXML( messageInformationObj.GetType( ), headerXML, "MessageInformation" );
+            var header = (MessageInformationType)deserializeXML( typeof( MessageInformationType ), headerXML, "MessageInformation" );
             header = upperLevelProduct( header );
                        
             if (parentElementTag == "BusinessContent")
@@ -68,17 +63,14 @@ namespace Elsalia.Xml.Converter
             }
             else if (parentElementTag == "ReturnContent")
             {
-                var receivedMessageObject = new ReceivedMessageType();
-                var processingInformationObject = new ResponseMessageTypeProcessingInformation();
-
-                var receivedMessageXML = GetNodeValue( message.ToString( ), "ReceivedMessage" );
-                var processingInformationXML = GetNodeValue( message.ToString(), "ProcessingInformation" );
-                var returnContentXML = GetNodeValue( message.ToString(), "ReturnContent" );
+                var receivedMessageXML = GetNodeValue( message, "ReceivedMessage" );
+                var processingInformationXML = GetNodeValue( message, "ProcessingInformation" );
+                var returnContentXML = GetNodeValue( message, "ReturnContent" );
 
                 responseMessageJSONContainer.header = header;
                 responseMessageJSONContainer.content = new ResponseMessageType();
-                responseMessageJSONContainer.content.ReceivedMessage = (ReceivedMessageType) deserializeXML( receivedMessageObject.GetType(), receivedMessageXML, "ReceivedMessage" );
-                responseMessageJSONContainer.content.ProcessingInformation = (ResponseMessageTypeProcessingInformation) deserializeXML( processingInformationObject.GetType(), processingInformationXML, "ProcessingInformation" );
+                responseMessageJSONContainer.content.ReceivedMessage = (ReceivedMessageType) deserializeXML( typeof( ReceivedMessageType ), receivedMessageXML, "ReceivedMessage" );
+                responseMessageJSONContainer.content.ProcessingInformation = (ResponseMessageTypeProcessingInformation) deserializeXML( typeof( ResponseMessageTypeProcessingInformation ), processingInformationXML, "ProcessingInformation" );
                 responseMessageJSONContainer.content.ReturnContent = (BaseMessageContentClass) deserializeXML( instanceType, returnContentXML, parentElementTag ); 
 
                 jsonConvertedResponse = JsonConvert.SerializeObject(responseMessageJSONContainer, Newtonsoft.Json.Formatting.None, nullSerializer );
