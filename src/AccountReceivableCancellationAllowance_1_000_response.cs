@@ -19,6 +19,8 @@ namespace Elsalia.Xml.Converter
             }
         }
         
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnoreAttribute()]
         public bool IsCancellableSpecified {
             get {
                 return this.isCancellableFieldSpecified;

@@ -1370,12 +1370,16 @@ namespace Elsalia.Xml.Converter {
     
     public enum BusinessContentTypeDestination {
         
+        [System.Xml.Serialization.XmlEnumAttribute("1")]
         Item1,
         
+        [System.Xml.Serialization.XmlEnumAttribute("2")]
         Item2,
         
+        [System.Xml.Serialization.XmlEnumAttribute("3")]
         Item3,
         
+        [System.Xml.Serialization.XmlEnumAttribute("")]
         Item,
     }
     
@@ -1625,10 +1629,13 @@ namespace Elsalia.Xml.Converter {
     
     public enum BusinessContentTypeImportMode {
         
+        [System.Xml.Serialization.XmlEnumAttribute("1")]
         Item1,
         
+        [System.Xml.Serialization.XmlEnumAttribute("2")]
         Item2,
         
+        [System.Xml.Serialization.XmlEnumAttribute("3")]
         Item3,
     }
     
@@ -1641,8 +1648,10 @@ namespace Elsalia.Xml.Converter {
     
     public enum BusinessContentTypeInvoiceSituation {
         
+        [System.Xml.Serialization.XmlEnumAttribute("1")]
         Item1,
         
+        [System.Xml.Serialization.XmlEnumAttribute("2")]
         Item2,
     }
     

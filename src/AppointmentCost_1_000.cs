@@ -122,6 +122,8 @@ namespace Elsalia.Xml.Converter
             }
         }
 
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnoreAttribute()]
         public bool RegisterDateTimeSpecified
         {
             get
@@ -146,6 +148,8 @@ namespace Elsalia.Xml.Converter
             }
         }
 
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnoreAttribute()]
         public bool AbatementDateTimeSpecified
         {
             get

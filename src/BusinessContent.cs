@@ -710,10 +710,13 @@ namespace Elsalia.Xml.Converter
 
     public enum BusinessContentTypeTradingProcess
     {
+        [System.Xml.Serialization.XmlEnumAttribute("1")]
         Item1,
 
+        [System.Xml.Serialization.XmlEnumAttribute("2")]
         Item2,
 
+        [System.Xml.Serialization.XmlEnumAttribute("3")]
         Item3,
     }
     #endregion
@@ -733,24 +736,34 @@ namespace Elsalia.Xml.Converter
 
     public enum BusinessContentTypeTransportMode
     {
+        [System.Xml.Serialization.XmlEnumAttribute("1")]
         Item1,
 
+        [System.Xml.Serialization.XmlEnumAttribute("2")]
         Item2,
 
+        [System.Xml.Serialization.XmlEnumAttribute("3")]
         Item3,
 
+        [System.Xml.Serialization.XmlEnumAttribute("4")]
         Item4,
 
+        [System.Xml.Serialization.XmlEnumAttribute("5")]
         Item5,
 
+        [System.Xml.Serialization.XmlEnumAttribute("6")]
         Item6,
 
+        [System.Xml.Serialization.XmlEnumAttribute("7")]
         Item7,
 
+        [System.Xml.Serialization.XmlEnumAttribute("8")]
         Item8,
 
+        [System.Xml.Serialization.XmlEnumAttribute("9")]
         Item9,
 
+        [System.Xml.Serialization.XmlEnumAttribute("10")]
         Item10,
     }
     #endregion

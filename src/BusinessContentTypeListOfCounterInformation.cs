@@ -42,7 +42,7 @@ namespace Elsalia.Xml.Converter {
         
         public string CurrentCounter {
             get {
-                return this.currentCounterField.ToString();
+                return this.currentCounterField.ToString(System.Globalization.CultureInfo.InvariantCulture);
             }
             set {
                 this.currentCounterField = decimal.Parse(value, System.Globalization.CultureInfo.InvariantCulture);
@@ -51,7 +51,7 @@ namespace Elsalia.Xml.Converter {
         
         public string AccrudeCounter {
             get {
-                return this.accrudeCounterField.ToString();
+                return this.accrudeCounterField.ToString(System.Globalization.CultureInfo.InvariantCulture);
             }
             set {
                 this.accrudeCounterField = decimal.Parse(value, System.Globalization.CultureInfo.InvariantCulture);
@@ -60,7 +60,7 @@ namespace Elsalia.Xml.Converter {
         
         public string CounterAverageVariation {
             get {
-                return this.counterAverageVariationField.ToString();
+                return this.counterAverageVariationField.ToString(System.Globalization.CultureInfo.InvariantCulture);
             }
             set {
                 this.counterAverageVariationField = decimal.Parse(value, System.Globalization.CultureInfo.InvariantCulture);
@@ -69,7 +69,7 @@ namespace Elsalia.Xml.Converter {
         
         public string CounterUpperLimit {
             get {
-                return this.counterUpperLimitField.ToString();
+                return this.counterUpperLimitField.ToString(System.Globalization.CultureInfo.InvariantCulture);
             }
             set {
                 this.counterUpperLimitField = decimal.Parse(value, System.Globalization.CultureInfo.InvariantCulture);

@@ -159,7 +159,7 @@ namespace Elsalia.Xml.Converter {
         
         public string Quantity {
             get {
-                return this.quantityField.ToString();
+                return this.quantityField.ToString(System.Globalization.CultureInfo.InvariantCulture);
             }
             set {
                 this.quantityField = decimal.Parse(value, System.Globalization.CultureInfo.InvariantCulture);
@@ -179,7 +179,7 @@ namespace Elsalia.Xml.Converter {
         
         public string UnitValue {
             get {
-                return this.unitValueField.ToString();
+                return this.unitValueField.ToString(System.Globalization.CultureInfo.InvariantCulture);
             }
             set {
                 this.unitValueField = decimal.Parse(value, System.Globalization.CultureInfo.InvariantCulture);
@@ -199,7 +199,7 @@ namespace Elsalia.Xml.Converter {
         
         public string DiscountValue {
             get {
-                return this.discountValueField.ToString();
+                return this.discountValueField.ToString(System.Globalization.CultureInfo.InvariantCulture);
             }
             set {
                 this.discountValueField = decimal.Parse(value, System.Globalization.CultureInfo.InvariantCulture);
@@ -219,7 +219,7 @@ namespace Elsalia.Xml.Converter {
         
         public string IncreaseValue {
             get {
-                return this.increaseValueField.ToString();
+                return this.increaseValueField.ToString(System.Globalization.CultureInfo.InvariantCulture);
             }
             set {
                 this.increaseValueField = decimal.Parse(value, System.Globalization.CultureInfo.InvariantCulture);
@@ -239,7 +239,7 @@ namespace Elsalia.Xml.Converter {
         
         public string GrandTotal {
             get {
-                return this.grandTotalField.ToString();
+                return this.grandTotalField.ToString(System.Globalization.CultureInfo.InvariantCulture);
             }
             set {
                 this.grandTotalField = decimal.Parse(value, System.Globalization.CultureInfo.InvariantCulture);
@@ -360,7 +360,7 @@ namespace Elsalia.Xml.Converter {
         
         public string FreightValue {
             get {
-                return this.freightValueField.ToString();
+                return this.freightValueField.ToString(System.Globalization.CultureInfo.InvariantCulture);
             }
             set {
                 this.freightValueField = decimal.Parse(value, System.Globalization.CultureInfo.InvariantCulture);
@@ -407,7 +407,7 @@ namespace Elsalia.Xml.Converter {
         
         public string CalculationBasisIPI {
             get {
-                return this.calculationBasisIPIField.ToString();
+                return this.calculationBasisIPIField.ToString(System.Globalization.CultureInfo.InvariantCulture);
             }
             set {
                 this.calculationBasisIPIField = decimal.Parse(value, System.Globalization.CultureInfo.InvariantCulture);
@@ -447,7 +447,7 @@ namespace Elsalia.Xml.Converter {
         
         public string IPIValue {
             get {
-                return this.iPIValueField.ToString();
+                return this.iPIValueField.ToString(System.Globalization.CultureInfo.InvariantCulture);
             }
             set {
                 this.iPIValueField = decimal.Parse(value, System.Globalization.CultureInfo.InvariantCulture);
@@ -487,7 +487,7 @@ namespace Elsalia.Xml.Converter {
         
         public string CalculationBasisICMS {
             get {
-                return this.calculationBasisICMSField.ToString();
+                return this.calculationBasisICMSField.ToString(System.Globalization.CultureInfo.InvariantCulture);
             }
             set {
                 this.calculationBasisICMSField = decimal.Parse(value, System.Globalization.CultureInfo.InvariantCulture);
@@ -527,7 +527,7 @@ namespace Elsalia.Xml.Converter {
         
         public string ICMSValue {
             get {
-                return this.iCMSValueField.ToString();
+                return this.iCMSValueField.ToString(System.Globalization.CultureInfo.InvariantCulture);
             }
             set {
                 this.iCMSValueField = decimal.Parse(value, System.Globalization.CultureInfo.InvariantCulture);

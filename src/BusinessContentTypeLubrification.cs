@@ -35,7 +35,7 @@ namespace Elsalia.Xml.Converter {
         
         public string FuelQuantity {
             get {
-                return this.fuelQuantityField.ToString();
+                return this.fuelQuantityField.ToString(System.Globalization.CultureInfo.InvariantCulture);
             }
             set {
                 this.fuelQuantityField = decimal.Parse(value, System.Globalization.CultureInfo.InvariantCulture);
@@ -55,7 +55,7 @@ namespace Elsalia.Xml.Converter {
         
         public string MaterialValue {
             get {
-                return this.materialValueField.ToString();
+                return this.materialValueField.ToString(System.Globalization.CultureInfo.InvariantCulture);
             }
             set {
                 this.materialValueField = decimal.Parse(value, System.Globalization.CultureInfo.InvariantCulture);

@@ -46,7 +46,7 @@ namespace Elsalia.Xml.Converter {
         
         public string ImplementKilometrage {
             get {
-                return this.implementKilometrageField.ToString();
+                return this.implementKilometrageField.ToString(System.Globalization.CultureInfo.InvariantCulture);
             }
             set {
                 this.implementKilometrageField = decimal.Parse(value, System.Globalization.CultureInfo.InvariantCulture);
@@ -55,7 +55,7 @@ namespace Elsalia.Xml.Converter {
         
         public string ImplementKilometrageSecondary {
             get {
-                return this.implementKilometrageSecondaryField.ToString();
+                return this.implementKilometrageSecondaryField.ToString(System.Globalization.CultureInfo.InvariantCulture);
             }
             set {
                 this.implementKilometrageSecondaryField = decimal.Parse(value, System.Globalization.CultureInfo.InvariantCulture);

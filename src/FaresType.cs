@@ -66,6 +66,8 @@ namespace Elsalia.Xml.Converter
             }
         }
 
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnoreAttribute()]
         public bool FareTypeSpecified
         {
             get

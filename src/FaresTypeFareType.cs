@@ -4,8 +4,10 @@ namespace Elsalia.Xml.Converter
 
     public enum FaresTypeFareType
     {
+        [System.Xml.Serialization.XmlEnumAttribute("1")]
         Item1,
 
+        [System.Xml.Serialization.XmlEnumAttribute("2")]
         Item2,
     }
     #endregion

@@ -165,6 +165,8 @@ namespace Elsalia.Xml.Converter {
             }
         }
         
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnoreAttribute()]
         public bool InvoiceSituationSpecified {
             get {
                 return this.invoiceSituationFieldSpecified;
@@ -210,6 +212,8 @@ namespace Elsalia.Xml.Converter {
             }
         }
         
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnoreAttribute()]
         public bool IssueDateSpecified {
             get {
                 return this.issueDateFieldSpecified;
@@ -228,6 +232,8 @@ namespace Elsalia.Xml.Converter {
             }
         }
         
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnoreAttribute()]
         public bool InputDateSpecified {
             get {
                 return this.inputDateFieldSpecified;
@@ -246,6 +252,8 @@ namespace Elsalia.Xml.Converter {
             }
         }
         
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnoreAttribute()]
         public bool InvoiceAmountSpecified {
             get {
                 return this.invoiceAmountFieldSpecified;
@@ -264,6 +272,8 @@ namespace Elsalia.Xml.Converter {
             }
         }
         
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnoreAttribute()]
         public bool ValueofGoodsSpecified {
             get {
                 return this.valueofGoodsFieldSpecified;
@@ -282,6 +292,8 @@ namespace Elsalia.Xml.Converter {
             }
         }
         
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnoreAttribute()]
         public bool FreightAmountSpecified {
             get {
                 return this.freightAmountFieldSpecified;
@@ -300,6 +312,8 @@ namespace Elsalia.Xml.Converter {
             }
         }
         
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnoreAttribute()]
         public bool InsuranceAmountSpecified {
             get {
                 return this.insuranceAmountFieldSpecified;
@@ -318,6 +332,8 @@ namespace Elsalia.Xml.Converter {
             }
         }
         
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnoreAttribute()]
         public bool DiscountAmountSpecified {
             get {
                 return this.discountAmountFieldSpecified;
@@ -336,6 +352,8 @@ namespace Elsalia.Xml.Converter {
             }
         }
         
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnoreAttribute()]
         public bool CurrencyRateSpecified {
             get {
                 return this.currencyRateFieldSpecified;
@@ -489,6 +507,8 @@ namespace Elsalia.Xml.Converter {
             }
         }
         
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnoreAttribute()]
         public bool ImportDeclarationDateSpecified {
             get {
                 return this.importDeclarationDateFieldSpecified;
@@ -516,6 +536,8 @@ namespace Elsalia.Xml.Converter {
             }
         }
         
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnoreAttribute()]
         public bool ClearanceDateSpecified {
             get {
                 return this.clearanceDateFieldSpecified;
@@ -561,6 +583,8 @@ namespace Elsalia.Xml.Converter {
             }
         }
         
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnoreAttribute()]
         public bool TransportModeSpecified {
             get {
                 return this.transportModeFieldSpecified;
@@ -579,6 +603,8 @@ namespace Elsalia.Xml.Converter {
             }
         }
         
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnoreAttribute()]
         public bool AFRMMValueSpecified {
             get {
                 return this.aFRMMValueFieldSpecified;
@@ -597,6 +623,8 @@ namespace Elsalia.Xml.Converter {
             }
         }
         
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnoreAttribute()]
         public bool ImportModeSpecified {
             get {
                 return this.importModeFieldSpecified;
@@ -651,6 +679,8 @@ namespace Elsalia.Xml.Converter {
             }
         }
         
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnoreAttribute()]
         public bool VolumesSpecified {
             get {
                 return this.volumesFieldSpecified;
@@ -669,6 +699,8 @@ namespace Elsalia.Xml.Converter {
             }
         }
         
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnoreAttribute()]
         public bool GrossWeightSpecified {
             get {
                 return this.grossWeightFieldSpecified;
@@ -687,6 +719,8 @@ namespace Elsalia.Xml.Converter {
             }
         }
         
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnoreAttribute()]
         public bool NetWeightSpecified {
             get {
                 return this.netWeightFieldSpecified;

@@ -31,6 +31,8 @@ namespace Elsalia.Xml.Converter
             }
         }
 
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnoreAttribute()]
         public bool WriteoffdateSpecified
         {
             get
@@ -55,6 +57,8 @@ namespace Elsalia.Xml.Converter
             }
         }
 
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnoreAttribute()]
         public bool ReceiptValueSpecified
         {
             get
@@ -79,6 +83,8 @@ namespace Elsalia.Xml.Converter
             }
         }
 
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnoreAttribute()]
         public bool CBReceiptValueSpecified
         {
             get

@@ -213,6 +213,8 @@ namespace Elsalia.Xml.Converter
             }
         }
         
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnoreAttribute()]
         public bool StatusTypeSpecified {
             get {
                 return this.statusTypeFieldSpecified;
@@ -249,6 +251,8 @@ namespace Elsalia.Xml.Converter
             }
         }
         
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnoreAttribute()]
         public bool MaterialDateSpecified {
             get {
                 return this.materialDateFieldSpecified;
@@ -267,6 +271,8 @@ namespace Elsalia.Xml.Converter
             }
         }
         
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnoreAttribute()]
         public bool MaterialQuantitySpecified {
             get {
                 return this.materialQuantityFieldSpecified;
@@ -294,6 +300,8 @@ namespace Elsalia.Xml.Converter
             }
         }
         
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnoreAttribute()]
         public bool ReportQuantitySpecified {
             get {
                 return this.reportQuantityFieldSpecified;

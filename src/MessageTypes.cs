@@ -244,6 +244,8 @@ namespace Elsalia.Xml.Converter
             }
         }
 
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnoreAttribute()]
         public bool StartActivityDateTimeSpecified
         {
             get
@@ -268,6 +270,8 @@ namespace Elsalia.Xml.Converter
             }
         }
 
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnoreAttribute()]
         public bool EndActivityDateTimeSpecified
         {
             get
@@ -292,6 +296,8 @@ namespace Elsalia.Xml.Converter
             }
         }
 
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnoreAttribute()]
         public bool ApprovedQuantitySpecified
         {
             get
@@ -316,6 +322,8 @@ namespace Elsalia.Xml.Converter
             }
         }
 
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnoreAttribute()]
         public bool ScrapQuantitySpecified
         {
             get
@@ -364,6 +372,8 @@ namespace Elsalia.Xml.Converter
             }
         }
 
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnoreAttribute()]
         public bool ActivityQuantitySpecified
         {
             get
@@ -388,6 +398,8 @@ namespace Elsalia.Xml.Converter
             }
         }
 
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnoreAttribute()]
         public bool TeamItemQuantitySpecified
         {
             get
@@ -472,6 +484,8 @@ namespace Elsalia.Xml.Converter
             }
         }
 
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnoreAttribute()]
         public bool UsedCapacitySpecified
         {
             get
@@ -496,6 +510,8 @@ namespace Elsalia.Xml.Converter
             }
         }
 
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnoreAttribute()]
         public bool IsReportOrderSpecified
         {
             get
@@ -532,6 +548,8 @@ namespace Elsalia.Xml.Converter
             }
         }
 
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnoreAttribute()]
         public bool ReportQuantitySpecified
         {
             get
@@ -556,6 +574,8 @@ namespace Elsalia.Xml.Converter
             }
         }
 
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnoreAttribute()]
         public bool ReworkQuantitySpecified
         {
             get
@@ -580,6 +600,8 @@ namespace Elsalia.Xml.Converter
             }
         }
 
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnoreAttribute()]
         public bool StartSetupDateTimeSpecified
         {
             get
@@ -604,6 +626,8 @@ namespace Elsalia.Xml.Converter
             }
         }
 
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnoreAttribute()]
         public bool EndSetupDateTimeSpecified
         {
             get
@@ -628,6 +652,8 @@ namespace Elsalia.Xml.Converter
             }
         }
 
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnoreAttribute()]
         public bool AvailablePlanDateTimeSpecified
         {
             get
@@ -712,6 +738,8 @@ namespace Elsalia.Xml.Converter
             }
         }
 
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnoreAttribute()]
         public bool LoadQuantitySpecified
         {
             get
@@ -736,6 +764,8 @@ namespace Elsalia.Xml.Converter
             }
         }
 
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnoreAttribute()]
         public bool StartEarlierDateTimeSpecified
         {
             get
@@ -760,6 +790,8 @@ namespace Elsalia.Xml.Converter
             }
         }
 
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnoreAttribute()]
         public bool EndEarlierDateTimeSpecified
         {
             get
@@ -784,6 +816,8 @@ namespace Elsalia.Xml.Converter
             }
         }
 
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnoreAttribute()]
         public bool StartLaterDateTimeSpecified
         {
             get
@@ -808,6 +842,8 @@ namespace Elsalia.Xml.Converter
             }
         }
 
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnoreAttribute()]
         public bool EndLaterDateTimeSpecified
         {
             get
@@ -832,6 +868,8 @@ namespace Elsalia.Xml.Converter
             }
         }
 
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnoreAttribute()]
         public bool StartEarlierSetupDateTimeSpecified
         {
             get
@@ -856,6 +894,8 @@ namespace Elsalia.Xml.Converter
             }
         }
 
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnoreAttribute()]
         public bool StartLaterSetupDateTimeSpecified
         {
             get
@@ -880,6 +920,8 @@ namespace Elsalia.Xml.Converter
             }
         }
 
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnoreAttribute()]
         public bool StartPlanDateTimeSpecified
         {
             get
@@ -904,6 +946,8 @@ namespace Elsalia.Xml.Converter
             }
         }
 
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnoreAttribute()]
         public bool EndPlanDateTimeSpecified
         {
             get
@@ -928,6 +972,8 @@ namespace Elsalia.Xml.Converter
             }
         }
 
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnoreAttribute()]
         public bool StartPlanSetupDateTimeSpecified
         {
             get
@@ -988,6 +1034,8 @@ namespace Elsalia.Xml.Converter
             }
         }
 
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnoreAttribute()]
         public bool AvailableDateTimeSpecified
         {
             get
@@ -1012,6 +1060,8 @@ namespace Elsalia.Xml.Converter
             }
         }
 
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnoreAttribute()]
         public bool PercentageScrapValueSpecified
         {
             get
@@ -1036,6 +1086,8 @@ namespace Elsalia.Xml.Converter
             }
         }
 
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnoreAttribute()]
         public bool PercentageReworkValueSpecified
         {
             get
@@ -1060,6 +1112,8 @@ namespace Elsalia.Xml.Converter
             }
         }
 
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnoreAttribute()]
         public bool ReportedSplitSpecified
         {
             get
@@ -1084,6 +1138,8 @@ namespace Elsalia.Xml.Converter
             }
         }
 
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnoreAttribute()]
         public bool CriticalSplitSpecified
         {
             get
@@ -1108,6 +1164,8 @@ namespace Elsalia.Xml.Converter
             }
         }
 
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnoreAttribute()]
         public bool DischargedSplitSpecified
         {
             get
@@ -1132,6 +1190,8 @@ namespace Elsalia.Xml.Converter
             }
         }
 
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnoreAttribute()]
         public bool StatusActivityTypeSpecified
         {
             get

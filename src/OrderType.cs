@@ -122,6 +122,8 @@ namespace Elsalia.Xml.Converter
             }
         }
         
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnoreAttribute()]
         public bool ValueSpecified {
             get {
                 return this.valueFieldSpecified;

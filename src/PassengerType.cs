@@ -95,6 +95,8 @@ namespace Elsalia.Xml.Converter
             }
         }
         
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnoreAttribute()]
         public bool PAXTypeSpecified {
             get {
                 return this.pAXTypeFieldSpecified;
@@ -113,6 +115,8 @@ namespace Elsalia.Xml.Converter
             }
         }
         
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnoreAttribute()]
         public bool TreatmentSpecified {
             get {
                 return this.treatmentFieldSpecified;
@@ -167,6 +171,8 @@ namespace Elsalia.Xml.Converter
             }
         }
         
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnoreAttribute()]
         public bool GenderSpecified {
             get {
                 return this.genderFieldSpecified;
@@ -212,6 +218,8 @@ namespace Elsalia.Xml.Converter
             }
         }
         
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnoreAttribute()]
         public bool VIPSpecified {
             get {
                 return this.vIPFieldSpecified;
@@ -230,6 +238,8 @@ namespace Elsalia.Xml.Converter
             }
         }
         
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnoreAttribute()]
         public bool OutsourcedSpecified {
             get {
                 return this.outsourcedFieldSpecified;

@@ -3,10 +3,13 @@ namespace Elsalia.Xml.Converter
     #region PassengerTypeGender
     public enum PassengerTypeGender
     {
+        [System.Xml.Serialization.XmlEnumAttribute("1")]
         Item1,
 
+        [System.Xml.Serialization.XmlEnumAttribute("2")]
         Item2,
 
+        [System.Xml.Serialization.XmlEnumAttribute("")]
         Item,
     }
     #endregion
@@ -14,10 +17,13 @@ namespace Elsalia.Xml.Converter
 
     public enum PassengerTypeOutsourced
     {
+        [System.Xml.Serialization.XmlEnumAttribute("1")]
         Item1,
 
+        [System.Xml.Serialization.XmlEnumAttribute("2")]
         Item2,
 
+        [System.Xml.Serialization.XmlEnumAttribute("")]
         Item,
     }
     #endregion
@@ -25,40 +31,54 @@ namespace Elsalia.Xml.Converter
 
     public enum PassengerTypePAXType
     {
+        [System.Xml.Serialization.XmlEnumAttribute("1")]
         Item1,
 
+        [System.Xml.Serialization.XmlEnumAttribute("2")]
         Item2,
 
+        [System.Xml.Serialization.XmlEnumAttribute("3")]
         Item3,
 
+        [System.Xml.Serialization.XmlEnumAttribute("4")]
         Item4,
 
+        [System.Xml.Serialization.XmlEnumAttribute("5")]
         Item5,
 
+        [System.Xml.Serialization.XmlEnumAttribute("6")]
         Item6,
     }
     #endregion
     #region PassengerTypeTreatment
     public enum PassengerTypeTreatment
     {
+        [System.Xml.Serialization.XmlEnumAttribute("1")]
         Item1,
 
+        [System.Xml.Serialization.XmlEnumAttribute("2")]
         Item2,
 
+        [System.Xml.Serialization.XmlEnumAttribute("3")]
         Item3,
 
+        [System.Xml.Serialization.XmlEnumAttribute("4")]
         Item4,
 
+        [System.Xml.Serialization.XmlEnumAttribute("")]
         Item,
     }
     #endregion
     #region PassengerTypeVIP
     public enum PassengerTypeVIP
     {
+        [System.Xml.Serialization.XmlEnumAttribute("1")]
         Item1,
 
+        [System.Xml.Serialization.XmlEnumAttribute("2")]
         Item2,
 
+        [System.Xml.Serialization.XmlEnumAttribute("")]
         Item,
     }
     #endregion

@@ -167,6 +167,8 @@ namespace Elsalia.Xml.Converter
             }
         }
 
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnoreAttribute()]
         public bool PercentageOverlapValueSpecified
         {
             get
@@ -191,6 +193,8 @@ namespace Elsalia.Xml.Converter
             }
         }
 
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnoreAttribute()]
         public bool OverlapQuantitySpecified
         {
             get

@@ -4,10 +4,13 @@ namespace Elsalia.Xml.Converter
 
     public enum RefundTypeFareType
     {
+        [System.Xml.Serialization.XmlEnumAttribute("1")]
         Item1,
 
+        [System.Xml.Serialization.XmlEnumAttribute("2")]
         Item2,
 
+        [System.Xml.Serialization.XmlEnumAttribute("")]
         Item,
     }
     #endregion
@@ -15,8 +18,10 @@ namespace Elsalia.Xml.Converter
 
     public enum RefundTypeFinancialDestiny
     {
+        [System.Xml.Serialization.XmlEnumAttribute("1")]
         Item1,
 
+        [System.Xml.Serialization.XmlEnumAttribute("2")]
         Item2,
     }
     #endregion
@@ -24,8 +29,10 @@ namespace Elsalia.Xml.Converter
 
     public enum RefundTypeRefundType
     {
+        [System.Xml.Serialization.XmlEnumAttribute("1")]
         Item1,
 
+        [System.Xml.Serialization.XmlEnumAttribute("2")]
         Item2,
     }
     #endregion

@@ -129,6 +129,8 @@ namespace Elsalia.Xml.Converter
             }
         }
 
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnoreAttribute()]
         public bool TradingProcessSpecified
         {
             get
@@ -284,6 +286,8 @@ namespace Elsalia.Xml.Converter
             }
         }
 
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnoreAttribute()]
         public bool DestinationSpecified
         {
             get
@@ -336,6 +340,8 @@ namespace Elsalia.Xml.Converter
         }
 
 
+        [System.Xml.Serialization.XmlArrayAttribute("ListOfSaleItem")]
+        [System.Xml.Serialization.XmlArrayItemAttribute("SaleItem", Type=typeof(SaleItemType))]
         public SaleItemType[] ListOfSaleItem
         {
             get

@@ -148,6 +148,8 @@ namespace Elsalia.Xml.Converter {
             }
         }
         
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnoreAttribute()]
         public bool BusCategorySpecified {
             get {
                 return this.busCategoryFieldSpecified;

@@ -345,6 +345,8 @@ namespace Elsalia.Xml.Converter {
             }
         }
         
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnoreAttribute()]
         public bool IsEfficiencySpecified {
             get {
                 return this.isEfficiencyFieldSpecified;
@@ -363,6 +365,8 @@ namespace Elsalia.Xml.Converter {
             }
         }
         
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnoreAttribute()]
         public bool IsEmailEquipmentSpecified {
             get {
                 return this.isEmailEquipmentFieldSpecified;
@@ -381,6 +385,8 @@ namespace Elsalia.Xml.Converter {
             }
         }
         
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnoreAttribute()]
         public bool IsServiceRequestSpecified {
             get {
                 return this.isServiceRequestFieldSpecified;
@@ -399,6 +405,8 @@ namespace Elsalia.Xml.Converter {
             }
         }
         
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnoreAttribute()]
         public bool IsSetupSpecified {
             get {
                 return this.isSetupFieldSpecified;

@@ -25,31 +25,45 @@ namespace Elsalia.Xml.Converter
 
   public enum tcHeaderFinality
   {
+    [System.Xml.Serialization.XmlEnumAttribute("1")]
     Item1,
+    [System.Xml.Serialization.XmlEnumAttribute("2")]
     Item2
   }
 
   public enum tcHeaderFreightType
   {
+    [System.Xml.Serialization.XmlEnumAttribute("1")]
     Item1,
+    [System.Xml.Serialization.XmlEnumAttribute("2")]
     Item2,
+    [System.Xml.Serialization.XmlEnumAttribute("3")]
     Item3
   }
 
   public enum tcHeaderOrderPurpose
   {
+    [System.Xml.Serialization.XmlEnumAttribute("1")]
     Item1,
+    [System.Xml.Serialization.XmlEnumAttribute("2")]
     Item2
   }
 
   public enum tcHeaderStatus
   {
+    [System.Xml.Serialization.XmlEnumAttribute("1")]
     Item1,
+    [System.Xml.Serialization.XmlEnumAttribute("2")]
     Item2,
+    [System.Xml.Serialization.XmlEnumAttribute("3")]
     Item3,
+    [System.Xml.Serialization.XmlEnumAttribute("4")]
     Item4,
+    [System.Xml.Serialization.XmlEnumAttribute("5")]
     Item5,
+    [System.Xml.Serialization.XmlEnumAttribute("6")]
     Item6,
+    [System.Xml.Serialization.XmlEnumAttribute("7")]
     Item7
   }
 

@@ -34,7 +34,7 @@ namespace Elsalia.Xml.Converter {
         
         public string MaterialValue {
             get {
-                return this.materialValueField.ToString();
+                return this.materialValueField.ToString(CultureInfo.InvariantCulture);
             }
             set {
                 this.materialValueField = decimal.Parse(value, CultureInfo.InvariantCulture);
@@ -54,7 +54,7 @@ namespace Elsalia.Xml.Converter {
         
         public string LaborValue {
             get {
-                return this.laborValueField.ToString();
+                return this.laborValueField.ToString(CultureInfo.InvariantCulture);
             }
             set {
                 this.laborValueField = decimal.Parse(value, CultureInfo.InvariantCulture);
@@ -74,7 +74,7 @@ namespace Elsalia.Xml.Converter {
         
         public string OverHeadValue {
             get {
-                return this.overHeadValueField.ToString();
+                return this.overHeadValueField.ToString(CultureInfo.InvariantCulture);
             }
             set {
                 this.overHeadValueField = decimal.Parse(value, CultureInfo.InvariantCulture);

@@ -34,6 +34,8 @@ namespace Elsalia.Xml.Converter {
             }
         }
         
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [Newtonsoft.Json.JsonIgnoreAttribute()]
         public bool onSpecified {
             get {
                 return this.onFieldSpecified;

@@ -188,6 +188,8 @@ public class tcHeader : BaseMessageContentClass {
         }
     }
     
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    [Newtonsoft.Json.JsonIgnoreAttribute()]
     public bool funcmsgorderSpecified {
         get {
             return this.funcmsgorderFieldSpecified;
@@ -206,6 +208,8 @@ public class tcHeader : BaseMessageContentClass {
         }
     }
     
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    [Newtonsoft.Json.JsonIgnoreAttribute()]
     public bool OrderPurposeSpecified {
         get {
             return this.orderPurposeFieldSpecified;
@@ -224,6 +228,8 @@ public class tcHeader : BaseMessageContentClass {
         }
     }
     
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    [Newtonsoft.Json.JsonIgnoreAttribute()]
     public bool ordertypecodeSpecified {
         get {
             return this.ordertypecodeFieldSpecified;
@@ -251,6 +257,8 @@ public class tcHeader : BaseMessageContentClass {
         }
     }
     
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    [Newtonsoft.Json.JsonIgnoreAttribute()]
     public bool RegisterDateSpecified {
         get {
             return this.registerDateFieldSpecified;
@@ -278,6 +286,8 @@ public class tcHeader : BaseMessageContentClass {
         }
     }
     
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    [Newtonsoft.Json.JsonIgnoreAttribute()]
     public bool RegisterHourSpecified {
         get {
             return this.registerHourFieldSpecified;
@@ -296,6 +306,8 @@ public class tcHeader : BaseMessageContentClass {
         }
     }
     
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    [Newtonsoft.Json.JsonIgnoreAttribute()]
     public bool dhinideliverySpecified {
         get {
             return this.dhinideliveryFieldSpecified;
@@ -314,6 +326,8 @@ public class tcHeader : BaseMessageContentClass {
         }
     }
     
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    [Newtonsoft.Json.JsonIgnoreAttribute()]
     public bool dhfindeliverySpecified {
         get {
             return this.dhfindeliveryFieldSpecified;
@@ -332,6 +346,8 @@ public class tcHeader : BaseMessageContentClass {
         }
     }
     
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    [Newtonsoft.Json.JsonIgnoreAttribute()]
     public bool RequestDateSpecified {
         get {
             return this.requestDateFieldSpecified;
@@ -350,6 +366,8 @@ public class tcHeader : BaseMessageContentClass {
         }
     }
     
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    [Newtonsoft.Json.JsonIgnoreAttribute()]
     public bool FreightTypeSpecified {
         get {
             return this.freightTypeFieldSpecified;
@@ -368,6 +386,8 @@ public class tcHeader : BaseMessageContentClass {
         }
     }
     
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    [Newtonsoft.Json.JsonIgnoreAttribute()]
     public bool FreightValueSpecified {
         get {
             return this.freightValueFieldSpecified;
@@ -404,6 +424,8 @@ public class tcHeader : BaseMessageContentClass {
         }
     }
     
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    [Newtonsoft.Json.JsonIgnoreAttribute()]
     public bool NetWeightSpecified {
         get {
             return this.netWeightFieldSpecified;
@@ -422,6 +444,8 @@ public class tcHeader : BaseMessageContentClass {
         }
     }
     
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    [Newtonsoft.Json.JsonIgnoreAttribute()]
     public bool GrossWeightSpecified {
         get {
             return this.grossWeightFieldSpecified;
@@ -440,6 +464,8 @@ public class tcHeader : BaseMessageContentClass {
         }
     }
     
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    [Newtonsoft.Json.JsonIgnoreAttribute()]
     public bool TareWeightSpecified {
         get {
             return this.tareWeightFieldSpecified;
@@ -458,6 +484,8 @@ public class tcHeader : BaseMessageContentClass {
         }
     }
     
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    [Newtonsoft.Json.JsonIgnoreAttribute()]
     public bool CubicVolumeSpecified {
         get {
             return this.cubicVolumeFieldSpecified;
@@ -476,6 +504,8 @@ public class tcHeader : BaseMessageContentClass {
         }
     }
     
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    [Newtonsoft.Json.JsonIgnoreAttribute()]
     public bool NumberOfVolumesSpecified {
         get {
             return this.numberOfVolumesFieldSpecified;
@@ -494,6 +524,8 @@ public class tcHeader : BaseMessageContentClass {
         }
     }
     
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    [Newtonsoft.Json.JsonIgnoreAttribute()]
     public bool FinalitySpecified {
         get {
             return this.finalityFieldSpecified;
@@ -512,6 +544,8 @@ public class tcHeader : BaseMessageContentClass {
         }
     }
     
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    [Newtonsoft.Json.JsonIgnoreAttribute()]
     public bool InsuranceValueSpecified {
         get {
             return this.insuranceValueFieldSpecified;
@@ -539,6 +573,8 @@ public class tcHeader : BaseMessageContentClass {
         }
     }
     
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    [Newtonsoft.Json.JsonIgnoreAttribute()]
     public bool CurrencyIdSpecified {
         get {
             return this.currencyIdFieldSpecified;
@@ -566,6 +602,8 @@ public class tcHeader : BaseMessageContentClass {
         }
     }
     
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    [Newtonsoft.Json.JsonIgnoreAttribute()]
     public bool StatusSpecified {
         get {
             return this.statusFieldSpecified;
@@ -710,6 +748,8 @@ public class tcHeader : BaseMessageContentClass {
         }
     }
     
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    [Newtonsoft.Json.JsonIgnoreAttribute()]
     public bool conditionpaySpecified {
         get {
             return this.conditionpayFieldSpecified;
@@ -755,6 +795,8 @@ public class tcHeader : BaseMessageContentClass {
         }
     }
     
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    [Newtonsoft.Json.JsonIgnoreAttribute()]
     public bool FinancialDiscountSpecified {
         get {
             return this.financialDiscountFieldSpecified;
@@ -773,6 +815,8 @@ public class tcHeader : BaseMessageContentClass {
         }
     }
     
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    [Newtonsoft.Json.JsonIgnoreAttribute()]
     public bool TotalDiscountSpecified {
         get {
             return this.totalDiscountFieldSpecified;

@@ -54,7 +54,7 @@ namespace Elsalia.Xml.Converter {
 
         public string percdescandtaxes {
             get {
-                return this.percdescandtaxesField.ToString();
+                return this.percdescandtaxesField.ToString(CultureInfo.InvariantCulture);
             }
             set {
                 this.percdescandtaxesField = Decimal.Parse(value, CultureInfo.InvariantCulture);
@@ -74,7 +74,7 @@ namespace Elsalia.Xml.Converter {
         
         public string valuedescandtaxes {
             get {
-                return this.valuedescandtaxesField.ToString();
+                return this.valuedescandtaxesField.ToString(CultureInfo.InvariantCulture);
             }
             set {
                 this.valuedescandtaxesField = Decimal.Parse(value, CultureInfo.InvariantCulture);

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Concurrent;
+using System.Globalization;
 using System.Linq;
 using System.Threading;
 using System.Xml.Linq;
@@ -45,6 +46,42 @@ namespace Elsalia.Xml.Converter.Tests
             Assert.Equal("Unidade já existe", (string)message["Value"]);
             Assert.Equal((int)ResponseMessageTypeProcessingInformationMessageType.WARNING, (int)message["type"]);
             Assert.Equal(new[] { "7", "8" }, content["ReturnContent"]["ListOfInternalId"].Select(i => (string)i["Destination"]));
+        }
+
+        [Fact]
+        public void XmlToJsonWritesDecimalsWithAPointOnAPortugueseMachine()
+        {
+            var xml = Messages.Xml("BusinessMessage", "Refueling", "1.000", "<BusinessMessage><BusinessContent><ListOfLubrification>"
+                + "<Lubrification><FuelQuantity>1.5</FuelQuantity></Lubrification></ListOfLubrification></BusinessContent></BusinessMessage>");
+            var culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("pt-BR");
+            try
+            {
+                var json = JObject.Parse(new Conversor().ConvertXMLToJSON(xml));
+
+                Assert.Equal("1.5", (string)json["content"]["ListOfLubrification"][0]["FuelQuantity"]);
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
+        }
+
+        [Fact]
+        public void SaleRegistryKeepsItsCodedValuesAndSaleItemsBothWays()
+        {
+            var xml = Messages.Xml("BusinessMessage", "SaleRegistry", "1.000", "<BusinessMessage><BusinessContent><TradingProcess>2</TradingProcess>"
+                + "<ListOfSaleItem><SaleItem><SaleItemCode>S1</SaleItemCode></SaleItem></ListOfSaleItem></BusinessContent></BusinessMessage>");
+
+            var json = new Conversor().ConvertXMLToJSON(xml);
+            var content = JObject.Parse(json)["content"];
+            var written = XDocument.Parse(new Conversor().ConvertJSONToXML(json, "upsert")).Root.Element("BusinessMessage").Element("BusinessContent");
+
+            Assert.Equal("S1", (string)content["ListOfSaleItem"][0]["SaleItemCode"]);
+            Assert.Null(content["DestinationSpecified"]);
+            Assert.Equal("2", (string)written.Element("TradingProcess"));
+            Assert.Equal("S1", (string)written.Element("ListOfSaleItem").Element("SaleItem").Element("SaleItemCode"));
+            Assert.Null(written.Element("DestinationSpecified"));
         }
 
         [Fact]
