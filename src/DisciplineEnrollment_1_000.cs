@@ -326,7 +326,7 @@ namespace Elsalia.Xml.Converter {
             }
         }
 
-        public System.Nullable<int> PersonInternalID {
+        public System.Nullable<int> PersonInternalId {
             get {
                 return this.personInternalIdField;
             }

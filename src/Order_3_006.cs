@@ -954,7 +954,7 @@ namespace Elsalia.Xml.Converter
 
         [XmlIgnore()]
         [JsonIgnore]
-        private bool FinancialDiscountSpecified
+        public bool FinancialDiscountSpecified
         {
             get {
                 return financialDiscountFieldSpecified;

@@ -536,7 +536,7 @@ namespace Elsalia.Xml.Converter
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [Newtonsoft.Json.JsonIgnoreAttribute()]
-        public bool OpTimeintSpecified {
+        public bool OpTimeIntSpecified {
             get {
                 return this.opTimeintFieldSpecified;
             }

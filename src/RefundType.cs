@@ -69,6 +69,7 @@ namespace Elsalia.Xml.Converter
             }
         }
         
+        [System.Xml.Serialization.XmlElementAttribute("RefundType")]
         public RefundTypeRefundType RefundType1
         {
             get

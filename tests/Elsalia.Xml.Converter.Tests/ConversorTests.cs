@@ -85,6 +85,22 @@ namespace Elsalia.Xml.Converter.Tests
         }
 
         [Fact]
+        public void ContentElementsAndTheirSpecifiedFlagsArePairedBothWays()
+        {
+            Func<string, string, string, JToken> content = (transaction, version, body) => JObject.Parse(new Conversor().ConvertXMLToJSON(
+                Messages.Xml("BusinessMessage", transaction, version, "<BusinessMessage><BusinessContent>" + body + "</BusinessContent></BusinessMessage>")))["content"];
+            Func<string, string, string, XElement> written = (transaction, version, json) => XDocument.Parse(new Conversor().ConvertJSONToXML(
+                Messages.Json("BusinessMessage", transaction, version, json), "upsert")).Root.Element("BusinessMessage").Element("BusinessContent");
+
+            Assert.Equal(5, (double)content("Order", "3.006", "<FinancialDiscount>5</FinancialDiscount>")["FinancialDiscount"]);
+            Assert.Equal(12, (int)content("DisciplineEnrollment", "1.000", "<PersonInternalId>12</PersonInternalId>")["PersonInternalId"]);
+            Assert.Empty(written("ProductionAppointment", "1.001", "{}").Elements());
+            var sale = "<ListOfSaleItem><SaleItem><BookingDocument><Refund><RefundType>2</RefundType></Refund></BookingDocument></SaleItem></ListOfSaleItem>";
+            Assert.Equal("2", (string)written("RetailSales", "1.002", content("RetailSales", "1.002", sale).ToString())
+                .Descendants("Refund").Single().Element("RefundType"));
+        }
+
+        [Fact]
         public void JsonToXmlOfBusinessMessageWritesBusinessEvent()
         {
             var json = Messages.Json("BusinessMessage", "Absence", "1.000",
