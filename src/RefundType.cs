@@ -11,7 +11,7 @@ namespace Elsalia.Xml.Converter
         
         private string refundReasonCodeField;
         
-        private object refundReasonInternalIdField;
+        private string refundReasonInternalIdField;
         
         private RefundTypeFinancialDestiny financialDestinyField;
         
@@ -108,7 +108,7 @@ namespace Elsalia.Xml.Converter
             }
         }
         
-        public object RefundReasonInternalId
+        public string RefundReasonInternalId
         {
             get
             {

@@ -95,9 +95,11 @@ namespace Elsalia.Xml.Converter.Tests
             Assert.Equal(5, (double)content("Order", "3.006", "<FinancialDiscount>5</FinancialDiscount>")["FinancialDiscount"]);
             Assert.Equal(12, (int)content("DisciplineEnrollment", "1.000", "<PersonInternalId>12</PersonInternalId>")["PersonInternalId"]);
             Assert.Empty(written("ProductionAppointment", "1.001", "{}").Elements());
-            var sale = "<ListOfSaleItem><SaleItem><BookingDocument><Refund><RefundType>2</RefundType></Refund></BookingDocument></SaleItem></ListOfSaleItem>";
-            Assert.Equal("2", (string)written("RetailSales", "1.002", content("RetailSales", "1.002", sale).ToString())
-                .Descendants("Refund").Single().Element("RefundType"));
+            var sale = "<ListOfSaleItem><SaleItem><BookingDocument><Refund><RefundType>2</RefundType><RefundReasonInternalId>01|R1</RefundReasonInternalId>"
+                + "</Refund></BookingDocument></SaleItem></ListOfSaleItem>";
+            var refund = written("RetailSales", "1.002", content("RetailSales", "1.002", sale).ToString()).Descendants("Refund").Single();
+            Assert.Equal("2", (string)refund.Element("RefundType"));
+            Assert.Equal("<RefundReasonInternalId>01|R1</RefundReasonInternalId>", refund.Element("RefundReasonInternalId").ToString());
         }
 
         [Fact]
