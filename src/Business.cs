@@ -351,37 +351,37 @@ namespace Elsalia.Xml.Converter
         
         private bool creditEvaluationFieldSpecified;
 
-        private System.Nullable<int> shipmentCreditEvaluationField = default(System.Nullable<int>);
+        private System.Nullable<int> shipmentCreditEvaluationField;
         
         private bool shipmentCreditEvaluationFieldSpecified;
         
-        private System.Nullable<double> creditLimitField= default(System.Nullable<double>);
+        private System.Nullable<double> creditLimitField;
         
         private bool creditLimitFieldSpecified;
 
-        private System.Nullable<int> creditLimitCurrencyField = default(System.Nullable<int>);
+        private System.Nullable<int> creditLimitCurrencyField;
         
         private bool creditLimitCurrencyFieldSpecified;
         
-        private System.Nullable<System.DateTime> creditLimitDateField= default(System.Nullable<System.DateTime>);
+        private System.Nullable<System.DateTime> creditLimitDateField;
         
         private bool creditLimitDateFieldSpecified;
         
-        private System.Nullable<double> additionalCreditLimitField= default(System.Nullable<double>);
+        private System.Nullable<double> additionalCreditLimitField;
         
         private bool additionalCreditLimitFieldSpecified;
 
         private string additionalCreditLimitCurrencyField;
 
-        private System.Nullable<System.DateTime> additionalCreditLimitDateField = default(System.Nullable<System.DateTime>);
+        private System.Nullable<System.DateTime> additionalCreditLimitDateField;
         
         private bool additionalCreditLimitDateFieldSpecified;
 
-        private System.Nullable<int> latePeriodsField = default(System.Nullable<int>);
+        private System.Nullable<int> latePeriodsField;
         
         private bool latePeriodsFieldSpecified;
         
-        private System.Nullable<double> balanceOfCreditField = default(System.Nullable<double>);
+        private System.Nullable<double> balanceOfCreditField;
         
         private bool balanceOfCreditFieldSpecified;
         

@@ -82,8 +82,7 @@ namespace Elsalia.Xml.Converter
             }
             set
             {
-                var temp = decimal.Parse(value, CultureInfo.InvariantCulture);
-                this.initialBalanceField = temp;
+                this.initialBalanceField = decimal.Parse(value, CultureInfo.InvariantCulture);
             }
         }
 
@@ -95,8 +94,7 @@ namespace Elsalia.Xml.Converter
             }
             set
             {
-                var temp = decimal.Parse(value, CultureInfo.InvariantCulture);
-                this.creditValueField = temp;
+                this.creditValueField = decimal.Parse(value, CultureInfo.InvariantCulture);
             }
         }
 
@@ -108,8 +106,7 @@ namespace Elsalia.Xml.Converter
             }
             set
             {
-                var temp = decimal.Parse(value, CultureInfo.InvariantCulture);
-                this.debitValueField = temp;
+                this.debitValueField = decimal.Parse(value, CultureInfo.InvariantCulture);
             }
         }
 
@@ -121,8 +118,7 @@ namespace Elsalia.Xml.Converter
             }
             set
             {
-                var temp = decimal.Parse(value, CultureInfo.InvariantCulture);
-                this.finalBalanceField = temp;
+                this.finalBalanceField = decimal.Parse(value, CultureInfo.InvariantCulture);
             }
         }
     }

@@ -50,8 +50,7 @@ namespace Elsalia.Xml.Converter
             }
             set
             {
-                var temp = decimal.Parse(value, CultureInfo.InvariantCulture);
-                this.fuelQuantityField = temp;
+                this.fuelQuantityField = decimal.Parse(value, CultureInfo.InvariantCulture);
             }
         }
 
@@ -77,8 +76,7 @@ namespace Elsalia.Xml.Converter
             }
             set
             {
-                var temp = decimal.Parse(value, CultureInfo.InvariantCulture);
-                this.materialValueField = temp;
+                this.materialValueField = decimal.Parse(value, CultureInfo.InvariantCulture);
             }
         }
 

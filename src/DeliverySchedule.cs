@@ -90,10 +90,6 @@ public class tcitens : BaseMessageContentClass {
     
     private tcother oTHERField;
 
-    public tcitens()
-    {
-    }
-
     public string numseqlineitem {
         get {
             return this.numseqlineitemField;

@@ -282,7 +282,7 @@ namespace Elsalia.Xml.Converter
   public enum tstpreasondescandtax
   {
     [XmlEnum("01")]
-    Item01 = 0x01,
+    Item01 = 1,
     [XmlEnum("02")]
     Item02,
     [XmlEnum("03")]
