@@ -6,18 +6,18 @@ namespace Elsalia.Xml.Converter
     public class GetAssignments_1_000_response : BaseMessageContentClass
     {
         
-        private GetAssignmentsReturnType[] listOfInternalIdField;
+        private GetAssignmentsReturnType[] returnItemField;
 
         [XmlElement("ReturnItem")]
         public GetAssignmentsReturnType[] ReturnItem
         {
             get
             {
-                return this.listOfInternalIdField;
+                return this.returnItemField;
             }
             set
             {
-                this.listOfInternalIdField = value;
+                this.returnItemField = value;
             }
         }
     }

@@ -114,7 +114,7 @@ namespace Elsalia.Xml.Converter
 
         private string referenceCodeField;
 
-        private string codeField;
+        private string itemCodeField;
 
         public string ReferenceCode
         {
@@ -132,11 +132,11 @@ namespace Elsalia.Xml.Converter
         {
             get
             {
-                return this.codeField;
+                return this.itemCodeField;
             }
             set
             {
-                this.codeField = value;
+                this.itemCodeField = value;
             }
         }
     }
