@@ -6,26 +6,21 @@ namespace Elsalia.Xml.Converter
 {
     public class Conversor
     {
-        private string generatedObject;
-        private Type instanceType;
-        private IBaseConverter conversor;
-        private InstanceClassFinder instanceClassFinder;
-
         public String ConvertXMLToJSON(String message)
         {
-            conversor = new FromXMLToJSON();
-            return DoConversionThroughMathcingInstanceType(message, conversor, eventType:"upsert");
+            return DoConversionThroughMathcingInstanceType(message, new FromXMLToJSON(), eventType:"upsert");
         }
 
         public String ConvertJSONToXML(String message, String eventType)
         {
-            conversor = new FromJSONToXML();
-            return DoConversionThroughMathcingInstanceType(message, conversor, eventType);
+            return DoConversionThroughMathcingInstanceType(message, new FromJSONToXML(), eventType);
         }
 
         private string DoConversionThroughMathcingInstanceType(String message, IBaseConverter conversor, String eventType = "upsert")
         {
-            instanceClassFinder = new InstanceClassFinder();
+            InstanceClassFinder instanceClassFinder = new InstanceClassFinder();
+            string generatedObject;
+            Type instanceType;
             MessageInformationType messageInformationType = conversor.getHeaderInformation(message);
             if (messageInformationType.Type.ToUpper() == "BUSINESSMESSAGE")
             {

@@ -155,6 +155,27 @@ namespace Elsalia.Xml.Converter.Tests
         }
 
         [Fact]
+        public void OneConversorServesConversionsRunningTogether()
+        {
+            var conversor = new Conversor();
+            var transactions = new[] { "Whois", "Unsubscribe" };
+            var wrong = 0;
+            var threads = Enumerable.Range(0, 4).Select(i => new Thread(() =>
+            {
+                var xml = Messages.Xml("BusinessMessage", transactions[i % 2], "1.000", "<BusinessMessage><BusinessContent /></BusinessMessage>");
+                for (var k = 0; k < 2000; k++)
+                {
+                    if ((string)JObject.Parse(conversor.ConvertXMLToJSON(xml))["header"]["Transaction"] != transactions[i % 2]) Interlocked.Increment(ref wrong);
+                }
+            })).ToList();
+
+            threads.ForEach(t => t.Start());
+            threads.ForEach(t => t.Join());
+
+            Assert.Equal(0, wrong);
+        }
+
+        [Fact]
         public void JsonToXmlOfRequestWritesBusinessRequestOperation()
         {
             var json = Messages.Json("BusinessMessage", "Absence", "1.000", "{\"EmployeeCode\":\"E7\"}");
