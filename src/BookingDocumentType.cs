@@ -400,6 +400,8 @@ namespace Elsalia.Xml.Converter
 			}
 		}
 		
+		[System.Xml.Serialization.XmlArrayAttribute("ListOfQuotedFares")]
+		[System.Xml.Serialization.XmlArrayItemAttribute("QuotedFares", Type=typeof(QuotedFaresType))]
 		public QuotedFaresType[] ListOfQuotedFares {
 			get {
 				return this.listOfQuotedFaresField;
@@ -409,6 +411,8 @@ namespace Elsalia.Xml.Converter
 			}
 		}
 		
+		[System.Xml.Serialization.XmlArrayAttribute("ListOfRates")]
+		[System.Xml.Serialization.XmlArrayItemAttribute("Rates", Type=typeof(RatesType))]
 		public RatesType[] ListOfRates {
 			get {
 				return this.listOfRatesField;
@@ -418,6 +422,8 @@ namespace Elsalia.Xml.Converter
 			}
 		}
 		
+		[System.Xml.Serialization.XmlArrayAttribute("ListOfExtras")]
+		[System.Xml.Serialization.XmlArrayItemAttribute("Extras", Type=typeof(ExtrasType))]
 		public ExtrasType[] ListOfExtras {
 			get {
 				return this.listOfExtrasField;
@@ -427,6 +433,8 @@ namespace Elsalia.Xml.Converter
 			}
 		}
 		
+		[System.Xml.Serialization.XmlArrayAttribute("ListOfTaxes")]
+		[System.Xml.Serialization.XmlArrayItemAttribute("Tax", Type=typeof(TaxesAttributeType))]
 		public TaxesAttributeType[] ListOfTaxes {
 			get {
 				return this.listOfTaxesField;
@@ -436,6 +444,8 @@ namespace Elsalia.Xml.Converter
 			}
 		}
 		
+		[System.Xml.Serialization.XmlArrayAttribute("ListOfPassenger")]
+		[System.Xml.Serialization.XmlArrayItemAttribute("Passenger", Type=typeof(PassengerType))]
 		public PassengerType[] ListOfPassenger {
 			get {
 				return this.listOfPassengerField;
@@ -454,6 +464,8 @@ namespace Elsalia.Xml.Converter
 			}
 		}
 		
+		[System.Xml.Serialization.XmlArrayAttribute("ListOfSegmentAir")]
+		[System.Xml.Serialization.XmlArrayItemAttribute("SegmentAir", Type=typeof(SegmentAirType))]
 		public SegmentAirType[] ListOfSegmentAir {
 			get {
 				return this.listOfSegmentAirField;
@@ -463,6 +475,8 @@ namespace Elsalia.Xml.Converter
 			}
 		}
 		
+		[System.Xml.Serialization.XmlArrayAttribute("ListOfSegmentHotel")]
+		[System.Xml.Serialization.XmlArrayItemAttribute("SegmentHotel", Type=typeof(SegmentHotelType))]
 		public SegmentHotelType[] ListOfSegmentHotel {
 			get {
 				return this.listOfSegmentHotelField;
@@ -472,6 +486,8 @@ namespace Elsalia.Xml.Converter
 			}
 		}
 		
+		[System.Xml.Serialization.XmlArrayAttribute("ListOfSegmentVehicle")]
+		[System.Xml.Serialization.XmlArrayItemAttribute("SegmentVehicle", Type=typeof(SegmentVehicleType))]
 		public SegmentVehicleType[] ListOfSegmentVehicle {
 			get {
 				return this.listOfSegmentVehicleField;
@@ -481,6 +497,8 @@ namespace Elsalia.Xml.Converter
 			}
 		}
 		
+		[System.Xml.Serialization.XmlArrayAttribute("ListOfSegmentRoad")]
+		[System.Xml.Serialization.XmlArrayItemAttribute("SegmentRoad", Type=typeof(SegmentRoadType))]
 		public SegmentRoadType[] ListOfSegmentRoad {
 			get {
 				return this.listOfSegmentRoadField;
@@ -490,6 +508,8 @@ namespace Elsalia.Xml.Converter
 			}
 		}
 		
+		[System.Xml.Serialization.XmlArrayAttribute("ListOfSegmentTrain")]
+		[System.Xml.Serialization.XmlArrayItemAttribute("SegmentTrain", Type=typeof(SegmentTraintype))]
 		public SegmentTraintype[] ListOfSegmentTrain {
 			get {
 				return this.listOfSegmentTrainField;
@@ -499,6 +519,8 @@ namespace Elsalia.Xml.Converter
 			}
 		}
 		
+		[System.Xml.Serialization.XmlArrayAttribute("ListOfSegmentMaritime")]
+		[System.Xml.Serialization.XmlArrayItemAttribute("SegmentMaritime", Type=typeof(SegmentMaritimeType))]
 		public SegmentMaritimeType[] ListOfSegmentMaritime {
 			get {
 				return this.listOfSegmentMaritimeField;
@@ -508,6 +530,8 @@ namespace Elsalia.Xml.Converter
 			}
 		}
 		
+		[System.Xml.Serialization.XmlArrayAttribute("ListOfSegmentPackage")]
+		[System.Xml.Serialization.XmlArrayItemAttribute("SegmentPackage", Type=typeof(SegmentPackageType))]
 		public SegmentPackageType[] ListOfSegmentPackage {
 			get {
 				return this.listOfSegmentPackageField;
@@ -517,6 +541,8 @@ namespace Elsalia.Xml.Converter
 			}
 		}
 		
+		[System.Xml.Serialization.XmlArrayAttribute("ListOfSegmentTour")]
+		[System.Xml.Serialization.XmlArrayItemAttribute("SegmentTour", Type=typeof(SegmentTourType))]
 		public SegmentTourType[] ListOfSegmentTour {
 			get {
 				return this.listOfSegmentTourField;
@@ -526,6 +552,8 @@ namespace Elsalia.Xml.Converter
 			}
 		}
 		
+		[System.Xml.Serialization.XmlArrayAttribute("ListOfSegmentInsurance")]
+		[System.Xml.Serialization.XmlArrayItemAttribute("SegmentInsurance", Type=typeof(SegmentInsuranceType))]
 		public SegmentInsuranceType[] ListOfSegmentInsurance {
 			get {
 				return this.listOfSegmentInsuranceField;
@@ -535,6 +563,8 @@ namespace Elsalia.Xml.Converter
 			}
 		}
 		
+		[System.Xml.Serialization.XmlArrayAttribute("ListOfSegmentVisa")]
+		[System.Xml.Serialization.XmlArrayItemAttribute("SegmentVisa", Type=typeof(SegmentVisaType))]
 		public SegmentVisaType[] ListOfSegmentVisa {
 			get {
 				return this.listOfSegmentVisaField;
@@ -544,6 +574,8 @@ namespace Elsalia.Xml.Converter
 			}
 		}
 		
+		[System.Xml.Serialization.XmlArrayAttribute("ListOfOtherSegment")]
+		[System.Xml.Serialization.XmlArrayItemAttribute("OtherSegment", Type=typeof(OtherSegmentType))]
 		public OtherSegmentType[] ListOfOtherSegment {
 			get {
 				return this.listOfOtherSegmentField;

@@ -249,6 +249,8 @@ namespace Elsalia.Xml.Converter
             }
         }
         
+        [System.Xml.Serialization.XmlArrayAttribute("ListOfAdditionalEntities")]
+        [System.Xml.Serialization.XmlArrayItemAttribute("AdditionalEntities", Type=typeof(AdditionalEntityType))]
         public AdditionalEntityType[] ListOfAdditionalEntities {
             get {
                 return this.listOfAdditionalEntitiesField;

@@ -412,6 +412,8 @@ namespace Elsalia.Xml.Converter
             }
         }
 
+        [System.Xml.Serialization.XmlArrayAttribute("ListOfPaymentCreditCard")]
+        [System.Xml.Serialization.XmlArrayItemAttribute("PaymentCreditCard", Type=typeof(PaymentCreditCardType))]
         public PaymentCreditCardType[] ListOfPaymentCreditCard
         {
             get
@@ -424,6 +426,8 @@ namespace Elsalia.Xml.Converter
             }
         }
 
+        [System.Xml.Serialization.XmlArrayAttribute("ListOfApportionment")]
+        [System.Xml.Serialization.XmlArrayItemAttribute("Apportionment", Type=typeof(AdditionalEntityType))]
         public AdditionalEntityType[] ListOfApportionment
         {
             get

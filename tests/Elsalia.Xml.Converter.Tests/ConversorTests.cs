@@ -155,6 +155,27 @@ namespace Elsalia.Xml.Converter.Tests
         }
 
         [Fact]
+        public void RetailSalesKeepsTheListsOfItsSaleItemsBothWays()
+        {
+            var xml = Messages.Xml("BusinessMessage", "RetailSales", "1.002", "<BusinessMessage><BusinessContent><ListOfSaleItem><SaleItem>"
+                + "<ListOfPaymentCreditCard><PaymentCreditCard><SequenceCode>1</SequenceCode></PaymentCreditCard></ListOfPaymentCreditCard>"
+                + "<BookingDocument><ListOfPassenger><Passenger><PassengerCode>P1</PassengerCode></Passenger></ListOfPassenger>"
+                + "<ListOfSegmentAir><SegmentAir><SegmentCode>GRU-LIS</SegmentCode></SegmentAir></ListOfSegmentAir></BookingDocument>"
+                + "</SaleItem></ListOfSaleItem></BusinessContent></BusinessMessage>");
+
+            var json = new Conversor().ConvertXMLToJSON(xml);
+            var item = JObject.Parse(json)["content"]["ListOfSaleItem"][0];
+            var written = XDocument.Parse(new Conversor().ConvertJSONToXML(json, "upsert")).Descendants("SaleItem").Single();
+
+            Assert.Equal("1", (string)item["ListOfPaymentCreditCard"][0]["SequenceCode"]);
+            Assert.Equal("P1", (string)item["BookingDocument"]["ListOfPassenger"][0]["PassengerCode"]);
+            Assert.Equal("GRU-LIS", (string)item["BookingDocument"]["ListOfSegmentAir"][0]["SegmentCode"]);
+            Assert.Equal("1", (string)written.Element("ListOfPaymentCreditCard").Element("PaymentCreditCard").Element("SequenceCode"));
+            Assert.Equal("P1", (string)written.Descendants("Passenger").Single().Element("PassengerCode"));
+            Assert.Equal("GRU-LIS", (string)written.Descendants("SegmentAir").Single().Element("SegmentCode"));
+        }
+
+        [Fact]
         public void OneConversorServesConversionsRunningTogether()
         {
             var conversor = new Conversor();
