@@ -1697,7 +1697,7 @@ namespace Elsalia.Xml.Converter {
             }
         }
         
-        public string ParentNodeInternalID {
+        public string ParentNodeInternalId {
             get {
                 return this.parentNodeInternalIdField;
             }

@@ -94,6 +94,7 @@ namespace Elsalia.Xml.Converter.Tests
 
             Assert.Equal(5, (double)content("Order", "3.006", "<FinancialDiscount>5</FinancialDiscount>")["FinancialDiscount"]);
             Assert.Equal(12, (int)content("DisciplineEnrollment", "1.000", "<PersonInternalId>12</PersonInternalId>")["PersonInternalId"]);
+            Assert.Equal("01|T1", (string)content("TaskProject", "2.000", "<ParentNodeInternalId>01|T1</ParentNodeInternalId>")["ParentNodeInternalId"]);
             Assert.Empty(written("ProductionAppointment", "1.001", "{}").Elements());
             var sale = "<ListOfSaleItem><SaleItem><BookingDocument><Refund><RefundType>2</RefundType><RefundReasonInternalId>01|R1</RefundReasonInternalId>"
                 + "</Refund></BookingDocument></SaleItem></ListOfSaleItem>";
