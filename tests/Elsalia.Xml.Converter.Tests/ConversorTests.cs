@@ -139,7 +139,7 @@ namespace Elsalia.Xml.Converter.Tests
         public void ConversionsRunningTogetherShareTheSerializerCache()
         {
             // each transaction's serializer is not made yet: the threads miss the cache together
-            var transactions = new[] { "Whois", "Unsubscribe", "DeleteCourse", "DeleteBranch" };
+            var transactions = new[] { "EAIEnvironmentTest", "RetailSalesCancellationAllowance", "DeleteCourse", "DeleteBranch" };
             var barrier = new Barrier(16);
             var errors = new ConcurrentBag<Exception>();
             var threads = Enumerable.Range(0, 16).Select(i => new Thread(() =>
