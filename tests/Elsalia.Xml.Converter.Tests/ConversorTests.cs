@@ -16,11 +16,11 @@ namespace Elsalia.Xml.Converter.Tests
         {
             var xml = Messages.Xml("BusinessMessage", "Absence", "1.000",
                 "<BusinessMessage><BusinessEvent><Entity>Absence</Entity><Event>upsert</Event></BusinessEvent>"
-                + Messages.AbsenceContent + "</BusinessMessage>");
+                + Messages.AbsenceContent.Replace("E7", "O'Brien &amp; \"Sons\"") + "</BusinessMessage>");
 
             var json = JObject.Parse(new Conversor().ConvertXMLToJSON(xml));
 
-            Assert.Equal("E7", (string)json["content"]["EmployeeCode"]);
+            Assert.Equal("O'Brien & \"Sons\"", (string)json["content"]["EmployeeCode"]);
             Assert.Equal(new[] { "A1", "A2" }, json["content"]["ListOfAbsences"].Select(a => (string)a["Code"]));
             Assert.Equal(2, (int)json["content"]["ListOfAbsences"][1]["Sequence"]);
             Assert.Equal("Absence", (string)json["header"]["Transaction"]);
